@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class SerializerSecondPass : TypeModel
+public sealed partial class SerializerSecondPass : TypeModel
 {
     private static Belbenix.Communication.ClubResponse Read(Belbenix.Communication.ClubResponse instanceRef, ProtoReader source)
     {

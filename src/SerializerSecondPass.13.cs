@@ -31,7 +31,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             global::System.Int32 __g_value = obj.image_id;
             // Field 1 with the varint wire type gives the header byte (1 << 3) | 0 = 0x08, and a
             // value such as image_id = 5 follows as the single byte 0x05.
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.anchor_xSpecified)
@@ -39,31 +39,31 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             global::System.Int32 __g_value = obj.anchor_x;
             // WriteInt32 sign-extends a negative int to 64 bits, so an anchor of -1 takes ten
             // varint bytes, while 150 takes two (0x96 0x01) after the header 0x10.
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.anchor_ySpecified)
         {
             global::System.Int32 __g_value = obj.anchor_y;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.widthSpecified)
         {
             global::System.Int32 __g_value = obj.width;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.heightSpecified)
         {
             global::System.Int32 __g_value = obj.height;
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.action_typeSpecified)
         {
             global::System.Int32 __g_value = obj.action_type;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.action_parameterSpecified)
@@ -85,49 +85,49 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (obj.idSpecified)
         {
             global::System.Int32 __g_value = obj.id;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.title_idSpecified)
         {
             global::System.Int32 __g_value = obj.title_id;
-            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.title_xSpecified)
         {
             global::System.Int32 __g_value = obj.title_x;
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.title_ySpecified)
         {
             global::System.Int32 __g_value = obj.title_y;
-            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.title_widthSpecified)
         {
             global::System.Int32 __g_value = obj.title_width;
-            ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.title_heightSpecified)
         {
             global::System.Int32 __g_value = obj.title_height;
-            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.description_idSpecified)
         {
             global::System.Int32 __g_value = obj.description_id;
-            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.description_xSpecified)
         {
             global::System.Int32 __g_value = obj.description_x;
-            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.description_ySpecified)
@@ -135,19 +135,19 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             global::System.Int32 __g_value = obj.description_y;
             // From field 16 on, the header no longer fits in one byte: (16 << 3) | 0 = 128 encodes
             // as the two varint bytes 0x80 0x01.
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.description_widthSpecified)
         {
             global::System.Int32 __g_value = obj.description_width;
-            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.description_heightSpecified)
         {
             global::System.Int32 __g_value = obj.description_height;
-            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         // Unknown fields kept on obj by an earlier Read are emitted after all known ones, whatever
@@ -323,7 +323,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (obj.tabSpecified)
         {
             global::System.Int32 __g_value = obj.tab;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__g_value, writer);
         }
         if (obj.images != null)
@@ -340,13 +340,13 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (obj.main_tags != null)
         foreach (global::System.Int32 __element in obj.main_tags)
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__element, writer);
         }
         if (obj.dropdown_tags != null)
         foreach (global::System.Int32 __element in obj.dropdown_tags)
         {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(__element, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -403,7 +403,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                     // HasSubValue reports whether another varint remains inside the packed block,
                     // so the inner loop stops exactly at the block's length prefix.
                     global::ProtoBuf.SubItemToken oneTag = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) __main_tags.Add(reader.ReadInt32());
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __main_tags.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(oneTag, reader);
                 }
                 else
@@ -428,7 +428,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                 if (reader.WireType == global::ProtoBuf.WireType.String)
                 {
                     global::ProtoBuf.SubItemToken oneTag = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) __dropdown_tags.Add(reader.ReadInt32());
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) __dropdown_tags.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(oneTag, reader);
                 }
                 else
@@ -595,7 +595,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (obj.competition_idSpecified)
         {
             global::System.Int64 __g_value = obj.competition_id;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt64(__g_value, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

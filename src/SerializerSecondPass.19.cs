@@ -199,7 +199,7 @@ public sealed partial class SerializerSecondPass : TypeModel {
         if(ReferenceEquals(((object)instance).GetType(), typeof(Belbenix.Communication.GameworldInfo)) == false) TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GameworldInfo), ((object)instance).GetType());
         if(instance.idSpecified) {
             int tmp1 = instance.id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         if(instance.addressSpecified) {
@@ -211,7 +211,7 @@ public sealed partial class SerializerSecondPass : TypeModel {
         }
         if(instance.portSpecified) {
             int tmp3 = instance.port;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         }
         if(instance.nameSpecified) {
@@ -230,22 +230,22 @@ public sealed partial class SerializerSecondPass : TypeModel {
         }
         if(instance.active_users_countSpecified) {
             int tmp6 = instance.active_users_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
         }
         if(instance.total_clubs_CountSpecified) {
             int tmp7 = instance.total_clubs_Count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
         }
         if(instance.timezoneSpecified) {
             int tmp8 = instance.timezone;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
         }
         if(instance.accepts_conectionsSpecified) {
             bool tmp9 = instance.accepts_conections;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp9, writer);
         }
         {
@@ -256,7 +256,7 @@ public sealed partial class SerializerSecondPass : TypeModel {
                 for(int i = 0; i < tmp12; i ++) {
                     {
                         long tmp13 = tmp11[i];
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                         global::ProtoBuf.ProtoWriter.WriteInt64(tmp13, writer);
                     }
                 }
@@ -356,7 +356,7 @@ public sealed partial class SerializerSecondPass : TypeModel {
                     } while(reader.TryReadFieldHeader(tmpInt));
                 } else {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         list.Add(reader.ReadInt64());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -373,17 +373,17 @@ public sealed partial class SerializerSecondPass : TypeModel {
         if(ReferenceEquals(((object)instance).GetType(), typeof(Belbenix.Communication.GetAuctionsRequest)) == false) TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GetAuctionsRequest), ((object)instance).GetType());
         if(instance.auction_typeSpecified) {
             int tmp1 = instance.auction_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         if(instance.pageSpecified) {
             int tmp2 = instance.page;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         if(instance.get_my_biddingsSpecified) {
             bool tmp3 = instance.get_my_biddings;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(tmp3, writer);
         }
         {

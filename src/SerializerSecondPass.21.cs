@@ -15,7 +15,7 @@ using System.Collections.Generic;
 /// Holds no fields and no shared state, so the overloads can be called in any order; only the
 /// reader or writer position links one call to the next.
 /// </summary>
-public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
+public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Fills a, or a new object when a is null. For example, input holding field 1 three times and

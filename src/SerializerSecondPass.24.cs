@@ -12,8 +12,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using Belbenix.Communication;
-using Belbenix.Communication.Common;
-using Belbenix.Communication.SoccerUnlimited;
 
 public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel    
 {

@@ -72,7 +72,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.invitesTodaySpecified)
         {
             int invitesToday = instance.invitesToday;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(invitesToday, protoWriter);
         }
         ProtoWriter.AppendExtensionData(instance, protoWriter);
@@ -139,7 +139,7 @@ public sealed partial class SerializerSecondPass : TypeModel
     }
     private static void Write(ItemForMoneyTestType instance, ProtoWriter protoWriter)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ItemForMoneyTestType itemForMoneyTestType = instance;
         if (itemForMoneyTestType != ItemForMoneyTestType.Good)
         {
@@ -202,49 +202,49 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.match_idSpecified)
         {
             long match_id = instance.match_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(match_id, protoWriter);
         }
         if (instance.test_broadcast_interval_secondsSpecified)
         {
             int test_broadcast_interval_seconds = instance.test_broadcast_interval_seconds;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(test_broadcast_interval_seconds, protoWriter);
         }
         if (instance.remote_match_idSpecified)
         {
             long remote_match_id = instance.remote_match_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(remote_match_id, protoWriter);
         }
         if (instance.user_idSpecified)
         {
             int user_id = instance.user_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(user_id, protoWriter);
         }
         if (instance.facebook_idSpecified)
         {
             long facebook_id = instance.facebook_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(facebook_id, protoWriter);
         }
         if (instance.club_idSpecified)
         {
             int club_id = instance.club_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(club_id, protoWriter);
         }
         if (instance.gameworld_idSpecified)
         {
             int gameworld_id = instance.gameworld_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(gameworld_id, protoWriter);
         }
         if (instance.nationality_idSpecified)
         {
             int nationality_id = instance.nationality_id;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(nationality_id, protoWriter);
         }
         Emblem emblem = instance.emblem;
@@ -258,7 +258,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.managerLevelSpecified)
         {
             int managerLevel = instance.managerLevel;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(managerLevel, protoWriter);
         }
         if (!instance.userCustomizedLanguageIdSpecified)
@@ -267,7 +267,7 @@ public sealed partial class SerializerSecondPass : TypeModel
             return;
         }
         int userCustomizedLanguageId = instance.userCustomizedLanguageId;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(userCustomizedLanguageId, protoWriter);
         ProtoWriter.AppendExtensionData(instance, protoWriter);
 
@@ -444,13 +444,13 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.match_idSpecified)
         {
             long match_id = instance.match_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(match_id, protoWriter);
         }
         if (instance.competition_type_idSpecified)
         {
             int competition_type_id = instance.competition_type_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(competition_type_id, protoWriter);
         }
         OpponentClubInfoResponse home_club_info = instance.home_club_info;
@@ -473,7 +473,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.use_home_jersey_for_away_teamSpecified)
         {
             bool use_home_jersey_for_away_team = instance.use_home_jersey_for_away_team;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
             ProtoWriter.WriteBoolean(use_home_jersey_for_away_team, protoWriter);
         }
         System.Collections.Generic.List<GroundUnit> stadium = instance.stadium;
@@ -512,7 +512,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.stadium_capacitySpecified)
         {
             int stadium_capacity = instance.stadium_capacity;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(stadium_capacity, protoWriter);
         }
         if (instance.stadium_nameSpecified)
@@ -527,7 +527,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.crowdSpecified)
         {
             int crowd = instance.crowd;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(crowd, protoWriter);
         }
         if (instance.ownerSpecified)
@@ -569,49 +569,49 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.time_since_last_broadcastSpecified)
         {
             int time_since_last_broadcast = instance.time_since_last_broadcast;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(time_since_last_broadcast, protoWriter);
         }
         if (instance.support_typeSpecified)
         {
             int support_type = instance.support_type;
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(support_type, protoWriter);
         }
         if (instance.remote_match_idSpecified)
         {
             long remote_match_id = instance.remote_match_id;
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(remote_match_id, protoWriter);
         }
         if (instance.vip_manager_online_bonusSpecified)
         {
             int vip_manager_online_bonus = instance.vip_manager_online_bonus;
-            ProtoWriter.WriteFieldHeader(23, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(vip_manager_online_bonus, protoWriter);
         }
         if (instance.vip_supporter_bonusSpecified)
         {
             int vip_supporter_bonus = instance.vip_supporter_bonus;
-            ProtoWriter.WriteFieldHeader(24, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(vip_supporter_bonus, protoWriter);
         }
         if (instance.vip_home_bonusSpecified)
         {
             int vip_home_bonus = instance.vip_home_bonus;
-            ProtoWriter.WriteFieldHeader(25, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(vip_home_bonus, protoWriter);
         }
         if (instance.vip_max_total_bonusSpecified)
         {
             int vip_max_total_bonus = instance.vip_max_total_bonus;
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(vip_max_total_bonus, protoWriter);
         }
         if (instance.stadium_club_idSpecified)
         {
             long stadium_club_id = instance.stadium_club_id;
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt64(stadium_club_id, protoWriter);
         }
         System.Collections.Generic.List<TrainingBonus> bonuses = instance.bonuses;
@@ -628,7 +628,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.bonusBoostedSpecified)
         {
             MatchBonusType bonusBoosted= instance.bonusBoosted;
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, protoWriter);
             MatchBonusType matchBonusType = bonusBoosted;
             switch (matchBonusType)
             {
@@ -655,13 +655,13 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.bonusValidUntilMatchMinuteSpecified)
         {
             int bonusValidUntilMatchMinute = instance.bonusValidUntilMatchMinute;
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(bonusValidUntilMatchMinute, protoWriter);
         }
         if (instance.newBonusValueSpecified)
         {
             int newBonusValue = instance.newBonusValue;
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(newBonusValue, protoWriter);
         }
         if (!instance.statusSpecified)
@@ -670,7 +670,7 @@ public sealed partial class SerializerSecondPass : TypeModel
             return;
         }
         int status = instance.status;
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(status, protoWriter);
         ProtoWriter.AppendExtensionData(instance, protoWriter);
 

@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-public sealed class SerializerSecondPass : TypeModel
+public sealed partial class SerializerSecondPass : TypeModel
 {
     private static void Write(global::Belbenix.Communication.LeagueStandingsResponse instance, ProtoWriter writer)
     {
@@ -25,13 +25,13 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.current_roundSpecified)
         {
             int num = instance.current_round;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (instance.league_levelSpecified)
         {
             int num = instance.league_level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<int> prizes = instance.prizes;
@@ -39,14 +39,14 @@ public sealed class SerializerSecondPass : TypeModel
         {
             foreach (int num in prizes)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
         }
         if (instance.prize_per_gameSpecified)
         {
             int num = instance.prize_per_game;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<long> prizesLong = instance.prizesLong;
@@ -54,14 +54,14 @@ public sealed class SerializerSecondPass : TypeModel
         {
             foreach (long num in prizesLong)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(num, writer);
             }
         }
         if (instance.prizePerGameLongSpecified)
         {
             long num = instance.prizePerGameLong;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -137,7 +137,7 @@ public sealed class SerializerSecondPass : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         intList.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -175,7 +175,7 @@ public sealed class SerializerSecondPass : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         longList.Add(reader.ReadInt64());
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -219,7 +219,7 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.idSpecified)
         {
             int num = instance.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<int> subTags = instance.sub_tags;
@@ -227,7 +227,7 @@ public sealed class SerializerSecondPass : TypeModel
         {
             foreach (int num in subTags)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(num, writer);
             }
         }
@@ -272,7 +272,7 @@ public sealed class SerializerSecondPass : TypeModel
                 else
                 {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         intList.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(token, reader);
                 }
@@ -304,25 +304,25 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.facebook_idSpecified)
         {
             long num = instance.facebook_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (instance.gameworld_idSpecified)
         {
             int num = instance.gameworld_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (instance.is_announced_referralSpecified)
         {
             bool flag = instance.is_announced_referral;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (instance.is_referralSpecified)
         {
             bool flag = instance.is_referral;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         if (instance.kakao_idSpecified && instance.kakao_id != null)
@@ -334,7 +334,7 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.is_mentorSpecified)
         {
             bool flag = instance.is_mentor;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -445,19 +445,19 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.statusSpecified)
         {
             int num = instance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if (instance.ghost_idSpecified)
         {
             long num = instance.ghost_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (instance.social_network_idSpecified)
         {
             long num = instance.social_network_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (instance.third_party_idSpecified && instance.third_party_id != null)
@@ -481,7 +481,7 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.platform_typeSpecified)
         {
             int num = instance.platform_type;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, writer);
@@ -707,7 +707,7 @@ public sealed class SerializerSecondPass : TypeModel
         if (instance.statusSpecified)
         {
             global::Belbenix.Communication.LinkToSocialNetworkResponse.Status status = instance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch ((int) status)
             {
                 case 0:

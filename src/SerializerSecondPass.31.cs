@@ -1,4 +1,4 @@
-public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
+public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
 {
     private static void Write(global::Belbenix.Communication.LMPlayerDuty obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -6,19 +6,19 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.player_idSpecified)
         {
             long tmp0 = obj.player_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp0, dest);
         }
         if(obj.free_kick_left_orderSpecified)
         {
             int tmp1 = obj.free_kick_left_order;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp1, dest);
         }
         if(obj.free_kick_right_orderSpecified)
         {
             int tmp2 = obj.free_kick_right_order;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -71,49 +71,49 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.mentalitySpecified)
         {
             int tmp0 = obj.mentality;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp0, dest);
         }
         if(obj.focus_passingSpecified)
         {
             int tmp1 = obj.focus_passing;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp1, dest);
         }
         if(obj.pressingSpecified)
         {
             int tmp2 = obj.pressing;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
         }
         if(obj.passing_styleSpecified)
         {
             int tmp3 = obj.passing_style;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp3, dest);
         }
         if(obj.tackling_styleSpecified)
         {
             int tmp4 = obj.tackling_style;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp4, dest);
         }
         if(obj.counter_attackSpecified)
         {
             bool tmp5 = obj.counter_attack;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean((bool)tmp5, dest);
         }
         if(obj.offside_trapSpecified)
         {
             bool tmp6 = obj.offside_trap;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean((bool)tmp6, dest);
         }
         if(obj.marking_styleSpecified)
         {
             int tmp7 = obj.marking_style;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp7, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -346,31 +346,31 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.player_idSpecified)
         {
             long tmp0 = obj.player_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp0, dest);
         }
         if(obj.club_idSpecified)
         {
             long tmp1 = obj.club_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp1, dest);
         }
         if(obj.money_offerSpecified)
         {
             int tmp2 = obj.money_offer;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp2, dest);
         }
         if(obj.tokens_spentSpecified)
         {
             int tmp3 = obj.tokens_spent;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp3, dest);
         }
         if(obj.moneyOfferLongSpecified)
         {
             long tmp4 = obj.moneyOfferLong;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp4, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -439,7 +439,7 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.statusSpecified)
         {
             int tmp0 = obj.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp0, dest);
         }
         {
@@ -541,19 +541,19 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.manager_levelSpecified)
         {
             int tmp0 = obj.manager_level;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp0, dest);
         }
         if(obj.career_startedSpecified)
         {
             long tmp1 = obj.career_started;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp1, dest);
         }
         if(obj.joined_clubSpecified)
         {
             long tmp2 = obj.joined_club;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)tmp2, dest);
         }
         if(obj.favorite_formationSpecified)
@@ -568,25 +568,25 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.mentalitySpecified)
         {
             int tmp4 = obj.mentality;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp4, dest);
         }
         if(obj.clubs_managedSpecified)
         {
             int tmp5 = obj.clubs_managed;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp5, dest);
         }
         if(obj.referral_totalSpecified)
         {
             int tmp6 = obj.referral_total;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp6, dest);
         }
         if(obj.referral_progressSpecified)
         {
             int tmp7 = obj.referral_progress;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp7, dest);
         }
         {
@@ -614,25 +614,25 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.cup_stageSpecified)
         {
             int tmp10 = obj.cup_stage;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp10, dest);
         }
         if(obj.cup_eliminatedSpecified)
         {
             bool tmp11 = obj.cup_eliminated;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean((bool)tmp11, dest);
         }
         if(obj.cl_stageSpecified)
         {
             int tmp12 = obj.cl_stage;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp12, dest);
         }
         if(obj.cl_eliminatedSpecified)
         {
             bool tmp13 = obj.cl_eliminated;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean((bool)tmp13, dest);
         }
         {
@@ -645,7 +645,7 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
                     while(tmp15.MoveNext())
                     {
                         int i15 = tmp15.Current;
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)i15, dest);
                     }
                 } 
@@ -658,31 +658,31 @@ public sealed class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel
         if(obj.daysLeftUntilNextClubChangeSpecified)
         {
             int tmp16 = obj.daysLeftUntilNextClubChange;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp16, dest);
         }
         if(obj.levelUnlockedSpecified)
         {
             int tmp17 = obj.levelUnlocked;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp17, dest);
         }
         if(obj.daysBetweenClubChangesSpecified)
         {
             int tmp18 = obj.daysBetweenClubChanges;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp18, dest);
         }
         if(obj.achievement_totalSpecified)
         {
             int tmp19 = obj.achievement_total;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp19, dest);
         }
         if(obj.achievement_progressSpecified)
         {
             int tmp20 = obj.achievement_progress;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp20, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

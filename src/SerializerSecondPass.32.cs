@@ -387,7 +387,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                 for (var i = 0; i < list.Count; i++)
                 {
                     var tmp = list[i];
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
@@ -405,7 +405,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (value.match_idSpecified)
         {
             var tmp = value.match_id;
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp, dest);
         }
         {
@@ -421,19 +421,19 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (value.result_outcomeSpecified)
         {
             var tmp = value.result_outcome;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.competition_type_idSpecified)
         {
             var tmp = value.competition_type_id;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.remote_match_idSpecified)
         {
             var tmp = value.remote_match_id;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -457,7 +457,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken subToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 global::System.Int32 newItem;
                                 newItem = source.ReadInt32();
@@ -600,13 +600,13 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (value.human_time_secondsSpecified)
         {
             var tmp = value.human_time_seconds;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.game_time_minutesSpecified)
         {
             var tmp = value.game_time_minutes;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -632,19 +632,19 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (value.possesion_meanSpecified)
         {
             var tmp = value.possesion_mean;
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.possesion_devianceSpecified)
         {
             var tmp = value.possesion_deviance;
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.random_seedSpecified)
         {
             var tmp = value.random_seed;
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp, dest);
         }
         {
@@ -654,7 +654,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                 for (var i = 0; i < list.Count; i++)
                 {
                     var tmp = list[i];
-                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt32(tmp, dest);
                 }
             }
@@ -794,7 +794,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                         if (source.WireType == ProtoBuf.WireType.String)
                         {
                             SubItemToken subToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                             {
                                 global::System.Int32 newItem;
                                 newItem = source.ReadInt32();
@@ -841,19 +841,19 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (value.minuteSpecified)
         {
             var tmp = value.minute;
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.stringIdSpecified)
         {
             var tmp = value.stringId;
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         if (value.assistantIdSpecified)
         {
             var tmp = value.assistantId;
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);

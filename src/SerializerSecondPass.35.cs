@@ -95,25 +95,25 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.match_idSpecified)
         {
             long tmp0 = instance.match_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp0, dest);
         }
         if (instance.remoteClubHomeOrAwayJerseyColor1Specified)
         {
             int tmp1 = instance.remoteClubHomeOrAwayJerseyColor1;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp1, dest);
         }
         if (instance.userNationalityIdSpecified)
         {
             int tmp2 = instance.userNationalityId;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp2, dest);
         }
         if (instance.userCustomizedLanguageIdSpecified)
         {
             int tmp3 = instance.userCustomizedLanguageId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp3, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -230,7 +230,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.use_home_jersey_for_away_teamSpecified)
         {
             bool tmp6 = instance.use_home_jersey_for_away_team;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp6, dest);
         }
         var list7 = instance.stadium;
@@ -280,7 +280,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.stadium_capacitySpecified)
         {
             int tmp11 = instance.stadium_capacity;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp11, dest);
         }
         if (instance.stadium_nameSpecified)
@@ -334,7 +334,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.match_statusSpecified)
         {
             int tmp17 = instance.match_status;
-            ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp17, dest);
         }
         var list18 = instance.neutral_supporters;
@@ -373,7 +373,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.man_of_the_match_player_idSpecified)
         {
             long tmp21 = instance.man_of_the_match_player_id;
-            ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
             ProtoWriter.WriteInt64(tmp21, dest);
         }
         var tmp22 = instance.homeStats;
@@ -395,43 +395,43 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.vip_max_total_bonusSpecified)
         {
             int tmp24 = instance.vip_max_total_bonus;
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp24, dest);
         }
         if (instance.vip_manager_online_bonusSpecified)
         {
             int tmp25 = instance.vip_manager_online_bonus;
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp25, dest);
         }
         if (instance.home_manager_watchedSpecified)
         {
             bool tmp26 = instance.home_manager_watched;
-            ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp26, dest);
         }
         if (instance.away_manager_watchedSpecified)
         {
             bool tmp27 = instance.away_manager_watched;
-            ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(tmp27, dest);
         }
         if (instance.vip_supporter_bonusSpecified)
         {
             int tmp28 = instance.vip_supporter_bonus;
-            ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp28, dest);
         }
         if (instance.vip_home_bonusSpecified)
         {
             int tmp29 = instance.vip_home_bonus;
-            ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tmp29, dest);
         }
         if (instance.thanks_to_supporters_statusSpecified)
         {
             global::Belbenix.Communication.MatchReportResponse.SendThanksStatus tmp30 = instance.thanks_to_supporters_status;
-            ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
             switch (tmp30)
             {
                 case global::Belbenix.Communication.MatchReportResponse.SendThanksStatus.NOT_STARTED:
@@ -473,7 +473,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (instance.competitionTypeSpecified)
         {
             global::Belbenix.Communication.CompetitionType tmp33 = instance.competitionType;
-            ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
             switch (tmp33)
             {
                 case global::Belbenix.Communication.CompetitionType.LEAGUE_COMPETITION:

@@ -89,7 +89,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                     else
                     {
                         var __sub__source = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             var __typed__value = source.ReadInt32();
                             __type__forData.Add(KnownEnumValue(__typed__value, default(global::Belbenix.Communication.PlayerAttribute)));
@@ -173,7 +173,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::Belbenix.Communication.TrainingIntensityLevel value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
             case global::Belbenix.Communication.TrainingIntensityLevel.Low:
@@ -219,7 +219,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.GetType() != typeof(global::Belbenix.Communication.TrainingReport)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TrainingReport), instance.GetType());
         if(instance.executionTimeSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(instance.executionTime, dest);
         }
         if (instance.bonuses != null)
@@ -236,13 +236,13 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         {
             foreach (var oneValue in instance.drillTypes)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(oneValue, dest);
             }
         }
         if(instance.numOfPlayersSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.numOfPlayers, dest);
         }
         if(instance.avgConditionDropSpecified)
@@ -252,7 +252,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         }
         if(instance.coachingPointsGainSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(instance.coachingPointsGain, dest);
         }
         if (instance.players != null)
@@ -275,7 +275,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         }
         if(instance.bonusBoostedSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(instance.bonusBoosted, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -31,7 +31,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.statusSpecified)
 		{
 			int status = obj.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(status, writer);
 		}
 		// An empty or null list writes nothing; the reader then sees no field 2.
@@ -45,7 +45,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 			for (int count = list.Count; i < count; i++)
 			{
 				int value = list[i];
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 		}
@@ -65,13 +65,13 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.item_exaustedSpecified)
 		{
 			bool item_exausted = obj.item_exausted;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(item_exausted, writer);
 		}
 		if (obj.extraSpecified)
 		{
 			long extra = obj.extra;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(extra, writer);
 		}
 		// Player is a nested message like the header. It is skipped entirely when null, and the
@@ -165,7 +165,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 					// length is used up. EndSubItem then checks that the reader landed exactly at
 					// its end.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -425,7 +425,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 	{
 		// The header is written before the value is checked, so an unmapped value throws after the
 		// header is already in the output.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj == Belbenix.Communication.VideoAdsRewardType.IGM_ENERGY)
 		{
 			ProtoWriter.WriteInt32(0, writer);
@@ -611,79 +611,79 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.slotSpecified)
 		{
 			int slot = obj.slot;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(slot, writer);
 		}
 		if (obj.penalty_taker_orderSpecified)
 		{
 			int penalty_taker_order = obj.penalty_taker_order;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(penalty_taker_order, writer);
 		}
 		if (obj.captain_orderSpecified)
 		{
 			int captain_order = obj.captain_order;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(captain_order, writer);
 		}
 		if (obj.free_kick_left_orderSpecified)
 		{
 			int free_kick_left_order = obj.free_kick_left_order;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(free_kick_left_order, writer);
 		}
 		if (obj.free_kick_right_orderSpecified)
 		{
 			int free_kick_right_order = obj.free_kick_right_order;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(free_kick_right_order, writer);
 		}
 		if (obj.corner_left_orderSpecified)
 		{
 			int corner_left_order = obj.corner_left_order;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(corner_left_order, writer);
 		}
 		if (obj.corner_right_orderSpecified)
 		{
 			int corner_right_order = obj.corner_right_order;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(corner_right_order, writer);
 		}
 		if (obj.def_autosub_orderSpecified)
 		{
 			int def_autosub_order = obj.def_autosub_order;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(def_autosub_order, writer);
 		}
 		if (obj.mid_autosub_orderSpecified)
 		{
 			int mid_autosub_order = obj.mid_autosub_order;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(mid_autosub_order, writer);
 		}
 		if (obj.wing_autosub_orderSpecified)
 		{
 			int wing_autosub_order = obj.wing_autosub_order;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(wing_autosub_order, writer);
 		}
 		if (obj.fwd_autosub_orderSpecified)
 		{
 			int fwd_autosub_order = obj.fwd_autosub_order;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(fwd_autosub_order, writer);
 		}
 		if (obj.gk_autosub_orderSpecified)
 		{
 			int gk_autosub_order = obj.gk_autosub_order;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gk_autosub_order, writer);
 		}
 		if (obj.player_idSpecified)
 		{
 			long player_id = obj.player_id;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(player_id, writer);
 		}
 		// A single token variable is reused for every nested message below. This works because
@@ -702,7 +702,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.squad_numberSpecified)
 		{
 			int squad_number = obj.squad_number;
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(squad_number, writer);
 		}
 		// Competition stats are written as repeated length-delimited field 17, one frame per
@@ -751,13 +751,13 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.current_positionSpecified)
 		{
 			int current_position = obj.current_position;
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current_position, writer);
 		}
 		if (obj.was_replacedSpecified)
 		{
 			bool was_replaced = obj.was_replaced;
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(was_replaced, writer);
 		}
 		Belbenix.Communication.NegotiationsBroadcast negotiations_state = obj.negotiations_state;
@@ -771,7 +771,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.unsigned_counterSpecified)
 		{
 			int unsigned_counter = obj.unsigned_counter;
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(unsigned_counter, writer);
 		}
 		Belbenix.Communication.HiddenPlayerAttributes hidden_attributes = obj.hidden_attributes;
@@ -786,7 +786,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.playerTokenPriceSpecified)
 		{
 			int playerTokenPrice = obj.playerTokenPrice;
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(playerTokenPrice, writer);
 		}
 		// This ID is written with WriteInt64, like player_id at field 13, so values above the
@@ -794,7 +794,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.loanAutoSubPlayerIdSpecified)
 		{
 			long loanAutoSubPlayerId = obj.loanAutoSubPlayerId;
-			ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(loanAutoSubPlayerId, writer);
 		}
 		// Unknown fields from an earlier read are appended after field 27.

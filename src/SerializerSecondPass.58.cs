@@ -51,13 +51,13 @@ public sealed partial class SerializerSecondPass : TypeModel
             int val = instance.home_nationality;
             // Int32 values are written as plain varints, so a negative value such as -1 takes ten
             // bytes rather than one.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.away_nationalitySpecified)
         {
             int val = instance.away_nationality;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -77,7 +77,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(instance.is_activeSpecified)
         {
             bool val = instance.is_active;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             // Booleans go on the wire as a varint 1 or 0.
             ProtoWriter.WriteBoolean(val, dest);
         }
@@ -86,26 +86,26 @@ public sealed partial class SerializerSecondPass : TypeModel
             long val = instance.home_facebook_id;
             // Fields 6 and 7 carry 64-bit values through WriteInt64, matching the ReadInt64 calls
             // in Read; both sides must keep the same width for these field numbers.
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         if(instance.away_facebook_idSpecified)
         {
             long val = instance.away_facebook_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         // Fields 8 and 9 repeat the 32-bit pattern of fields 2 and 3, each gated by its own flag.
         if(instance.home_levelSpecified)
         {
             int val = instance.home_level;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.away_levelSpecified)
         {
             int val = instance.away_level;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         // Written last, so fields captured as unknown by Read are replayed after the known ones.
@@ -221,13 +221,13 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(instance.message_idSpecified)
         {
             int val = instance.message_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.message_typeSpecified)
         {
             int val = instance.message_type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.timeSpecified)
@@ -235,31 +235,31 @@ public sealed partial class SerializerSecondPass : TypeModel
             // time is the only 64-bit field in this message, so it is written with WriteInt64 and
             // read back with ReadInt64.
             long val = instance.time;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         if(instance.order_in_compositeSpecified)
         {
             int val = instance.order_in_composite;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.subject_localized_string_idSpecified)
         {
             int val = instance.subject_localized_string_id;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.body_localized_string_idSpecified)
         {
             int val = instance.body_localized_string_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         if(instance.parent_message_idSpecified)
         {
             int val = instance.parent_message_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         {
@@ -280,7 +280,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(instance.is_readSpecified)
         {
             bool val = instance.is_read;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         // Unknown fields kept by Read are appended after the known fields, as in the Fixture
@@ -353,7 +353,7 @@ public sealed partial class SerializerSecondPass : TypeModel
                         // Passing null makes every element a fresh object, so elements never
                         // merge. If field 8 appears again after other fields, this case runs again
                         // and appends more elements.
-                        global::Belbenix.Communication.NotificationParameter tmp2 = Read(null, source);
+                        global::Belbenix.Communication.NotificationParameter tmp2 = Read((global::Belbenix.Communication.NotificationParameter)null, source);
                         ProtoReader.EndSubItem(tok_2, source);
                         tmp.Add(tmp2);
                     } while(source.TryReadFieldHeader(field));
@@ -386,7 +386,7 @@ public sealed partial class SerializerSecondPass : TypeModel
     {
         // The header goes out before the member is checked, so a value that reaches the default
         // branch throws after the field-1 header is already in dest.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance)
         {
             case global::Belbenix.Communication.PlayerAttribute.name: ProtoWriter.WriteInt32(0, dest); break;

@@ -13,49 +13,49 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.login_idSpecified)
 		{
 			long login_id = obj.login_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(login_id, writer);
 		}
 		if (obj.gameworld_idSpecified)
 		{
 			int gameworld_id = obj.gameworld_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(gameworld_id, writer);
 		}
 		if (obj.user_idSpecified)
 		{
 			int user_id = obj.user_id;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(user_id, writer);
 		}
 		if (obj.club_idSpecified)
 		{
 			int club_id = obj.club_id;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(club_id, writer);
 		}
 		if (obj.levelSpecified)
 		{
 			int level = obj.level;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(level, writer);
 		}
 		if (obj.auction_levelSpecified)
 		{
 			int auction_level = obj.auction_level;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(auction_level, writer);
 		}
 		if (obj.tokens_spentSpecified)
 		{
 			int tokens_spent = obj.tokens_spent;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tokens_spent, writer);
 		}
 		if (obj.platformSpecified)
 		{
 			int platform = obj.platform;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(platform, writer);
 		}
 		global::Belbenix.Communication.Emblem emblem = obj.emblem;
@@ -227,37 +227,37 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.player_idSpecified)
 		{
 			long player_id = obj.player_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(player_id, writer);
 		}
 		if (obj.current_priceSpecified)
 		{
 			int current_price = obj.current_price;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(current_price, writer);
 		}
 		if (obj.winner_idSpecified)
 		{
 			long winner_id = obj.winner_id;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(winner_id, writer);
 		}
 		if (obj.winner_facebook_idSpecified)
 		{
 			long winner_facebook_id = obj.winner_facebook_id;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(winner_facebook_id, writer);
 		}
 		if (obj.relative_deadlineSpecified)
 		{
 			long relative_deadline = obj.relative_deadline;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(relative_deadline, writer);
 		}
 		if (obj.roundSpecified)
 		{
 			int round = obj.round;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(round, writer);
 		}
 		System.Collections.Generic.List<long> participants = obj.participants;
@@ -266,38 +266,38 @@ public sealed partial class SerializerSecondPass : TypeModel
 			System.Collections.Generic.List<long> participantList = participants;
 			foreach (long value in participantList)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(value, writer);
 			}
 		}
 		if (obj.winner_club_idSpecified)
 		{
 			long winner_club_id = obj.winner_club_id;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(winner_club_id, writer);
 		}
 		if (obj.deadlineSpecified)
 		{
 			long deadline = obj.deadline;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(deadline, writer);
 		}
 		if (obj.phaseSpecified)
 		{
 			int phase = obj.phase;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(phase, writer);
 		}
 		if (obj.cannot_bidSpecified)
 		{
 			bool cannot_bid = obj.cannot_bid;
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(cannot_bid, writer);
 		}
 		if (obj.winner_levelSpecified)
 		{
 			int winner_level = obj.winner_level;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(winner_level, writer);
 		}
 		System.Collections.Generic.List<global::Belbenix.Communication.BidderInfo> latest_bidders = obj.latest_bidders;
@@ -315,7 +315,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.auction_typeSpecified)
 		{
 			int auction_type = obj.auction_type;
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(auction_type, writer);
 		}
 		System.Collections.Generic.List<global::Belbenix.Communication.ParticipantInfo> current_round_participants = obj.current_round_participants;
@@ -333,19 +333,19 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.winner_auction_levelSpecified)
 		{
 			int winner_auction_level = obj.winner_auction_level;
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(winner_auction_level, writer);
 		}
 		if (obj.metricsSpecified)
 		{
 			int metrics = obj.metrics;
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(metrics, writer);
 		}
 		if (obj.serial_idSpecified)
 		{
 			int serial_id = obj.serial_id;
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(serial_id, writer);
 		}
 		if (obj.winnerClubNameSpecified)
@@ -360,13 +360,13 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.total_bids_spentSpecified)
 		{
 			int total_bids_spent = obj.total_bids_spent;
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(total_bids_spent, writer);
 		}
 		if (obj.currentPriceLongSpecified)
 		{
 			long currentPriceLong = obj.currentPriceLong;
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(currentPriceLong, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -490,7 +490,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						participantList.Add(reader.ReadInt64());
 					}

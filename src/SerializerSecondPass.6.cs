@@ -157,7 +157,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::Belbenix.Communication.BoostTrainingBonusesResponse.BoostTrainingBonusesStatus value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member is written as its wire number, not its numeric enum value, so
         // reordering the C# enum does not change the bytes. NO_PREM_BOOST_MODULES is 1 and
         // ITEM_NOT_BOUGHT is 3, so nothing is ever written as 2.
@@ -242,19 +242,19 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.item_idSpecified)
         {
             int item_id = message.item_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(item_id, writer);
         }
         if (message.storage_idSpecified)
         {
             int storage_id = message.storage_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(storage_id, writer);
         }
         if (message.statusSpecified)
         {
             global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus status = message.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             // Only two BuyItemStatus members have wire numbers here, ALREADY_OWND as 1 and
             // NEWER_CLIENT_EXPECTED as 6; any other member makes the writer throw after field
             // header 3 has already been written.
@@ -372,7 +372,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     /// </summary>
     private static void Write(global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus value, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
             case global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus.ALREADY_OWND:
@@ -421,7 +421,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.player_idSpecified)
         {
             long player_id = message.player_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(player_id, writer);
         }
         // The repeated field is written unpacked, with one header per element; a null list and an
@@ -434,7 +434,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(current, writer);
             }
         }
@@ -504,7 +504,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                         // In packed form, values are read until the sub-item's length is used up,
                         // then EndSubItem restores the outer limit.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -548,7 +548,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.purchased_skill_pointsSpecified)
         {
             int purchased_skill_points = message.purchased_skill_points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(purchased_skill_points, writer);
         }
         // Nested messages are written as length-delimited sub-items: StartSubItem reserves the
@@ -567,7 +567,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             // Unlike the enum statuses above, this status is a plain int and is written without
             // any mapping or range check.
             int status = message.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(status, writer);
         }
         global::Belbenix.Communication.Player player = message.player;
@@ -692,7 +692,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.player_idSpecified)
         {
             long player_id = message.player_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(player_id, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -768,7 +768,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(current, writer);
             }
         }
@@ -783,7 +783,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.statusSpecified)
         {
             int status = message.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(status, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
@@ -876,7 +876,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
                     else
                     {
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -926,7 +926,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.item_idSpecified)
         {
             int item_id = message.item_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(item_id, writer);
         }
         // Here tokens_spent is a single int, unlike the repeated list of the same name in the
@@ -934,7 +934,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.tokens_spentSpecified)
         {
             int tokens_spent = message.tokens_spent;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(tokens_spent, writer);
         }
         // The bundle flag is written only when buy_bundleSpecified is set, so false with the flag
@@ -942,7 +942,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
         if (message.buy_bundleSpecified)
         {
             bool buy_bundle = message.buy_bundle;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(buy_bundle, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);

@@ -43,7 +43,7 @@ private static void Write(Belbenix.Communication.PlayerLightData instance, Proto
         if(instance.player_idSpecified)
                 {
             long val = (long)instance.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -107,14 +107,14 @@ private static void Write(Belbenix.Communication.WelcomeNotification instance, P
         if(instance.subject_idSpecified)
                 {
             int val = (int)instance.subject_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
         if(instance.body_idSpecified)
                 {
             int val = (int)instance.body_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -180,7 +180,7 @@ private static void Write(Belbenix.Communication.WelcomeNotification instance, P
         if(instance.action_typeSpecified)
                 {
             Belbenix.Communication.WelcomeNotification.ActionType val = instance.action_type;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch (val)
             {
                 case Belbenix.Communication.WelcomeNotification.ActionType.HTTP_GET: ProtoWriter.WriteInt32(0, dest); break;
@@ -291,35 +291,35 @@ private static void Write(Belbenix.Communication.History instance, ProtoWriter d
         if(instance.competition_typeSpecified)
                 {
             int val = (int)instance.competition_type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
         if(instance.seasonSpecified)
                 {
             int val = (int)instance.season;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
         if(instance.levelSpecified)
                 {
             int val = (int)instance.level;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
         if(instance.final_rankSpecified)
                 {
             int val = (int)instance.final_rank;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
         if(instance.trophy_versionSpecified)
                 {
             int val = (int)instance.trophy_version;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
 
@@ -378,7 +378,7 @@ private static void Write(Belbenix.Communication.History instance, ProtoWriter d
     }
 private static void Write(Belbenix.Communication.CompetitionType instance, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
                 case Belbenix.Communication.CompetitionType.LEAGUE: ProtoWriter.WriteInt32(0, dest); break;
@@ -415,7 +415,7 @@ private static void Write(Belbenix.Communication.DailyLoginReward instance, Prot
         if(instance.currencySpecified)
                 {
             Belbenix.Communication.DailyLoginRewardsCurrency val = instance.currency;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (val)
             {
                 case Belbenix.Communication.DailyLoginRewardsCurrency.CURRENCY_PREMIUM: ProtoWriter.WriteInt32(1, dest); break;
@@ -430,7 +430,7 @@ private static void Write(Belbenix.Communication.DailyLoginReward instance, Prot
         if(instance.amountSpecified)
                 {
             long val = (long)instance.amount;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance,dest);
@@ -474,7 +474,7 @@ private static void Write(Belbenix.Communication.IsMale instance, ProtoWriter de
         if(instance.isMaleSpecified)
                 {
             bool val = (bool)instance.isMale;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val, dest);
         }
         ProtoWriter.AppendExtensionData(instance,dest);

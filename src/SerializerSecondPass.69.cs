@@ -17,7 +17,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.competition_typeSpecified)
         {
             // enum ; field index 1
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch(instance.competition_type)
             {
                 case CompetitionType.CUP:
@@ -52,7 +52,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.competition_stageSpecified)
         {
             // enum ; field index 2
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             switch(instance.competition_stage)
             {
                 case CompetitionStatus.CompetitionStage.NONE:
@@ -87,19 +87,19 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.rankSpecified)
         {
             // int32 ; field index 3
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.rank, writer);
         }
         if(instance.eliminatedSpecified)
         {
             // bool ; field index 4
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(instance.eliminated, writer);
         }
         if(instance.qualifiedSpecified)
         {
             // bool ; field index 5
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(instance.qualified, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -225,7 +225,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.progressSpecified)
         {
             // int32 ; field index 1
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.progress, writer);
         }
         if(instance.indicators != null) {
@@ -298,31 +298,31 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.facebook_idSpecified)
         {
             // int64 ; field index 1
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(instance.facebook_id, writer);
         }
         if(instance.club_idSpecified)
         {
             // int64 ; field index 2
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(instance.club_id, writer);
         }
         if(instance.offerSpecified)
         {
             // int32 ; field index 3
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.offer, writer);
         }
         if(instance.roundSpecified)
         {
             // int32 ; field index 4
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.round, writer);
         }
         if(instance.levelSpecified)
         {
             // int32 ; field index 5
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.level, writer);
         }
         if(instance.emblem != null) {
@@ -336,7 +336,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.offerLongSpecified)
         {
             // int64 ; field index 7
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(instance.offerLong, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -425,91 +425,91 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         if(instance.attribute_creativitySpecified)
         {
             // int32 ; field index 1
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_creativity, writer);
         }
         if(instance.attribute_aggressionSpecified)
         {
             // int32 ; field index 2
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_aggression, writer);
         }
         if(instance.attribute_strengthSpecified)
         {
             // int32 ; field index 3
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_strength, writer);
         }
         if(instance.attribute_shooting_rushing_outSpecified)
         {
             // int32 ; field index 4
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_shooting_rushing_out, writer);
         }
         if(instance.attribute_marking_kickingSpecified)
         {
             // int32 ; field index 5
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_marking_kicking, writer);
         }
         if(instance.attribute_speedSpecified)
         {
             // int32 ; field index 6
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_speed, writer);
         }
         if(instance.attribute_fitnessSpecified)
         {
             // int32 ; field index 7
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_fitness, writer);
         }
         if(instance.attribute_passing_reflexesSpecified)
         {
             // int32 ; field index 8
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_passing_reflexes, writer);
         }
         if(instance.attribute_tackling_throwingSpecified)
         {
             // int32 ; field index 9
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_tackling_throwing, writer);
         }
         if(instance.attribute_dribbling_agilitySpecified)
         {
             // int32 ; field index 10
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_dribbling_agility, writer);
         }
         if(instance.attribute_heading_aerial_reachSpecified)
         {
             // int32 ; field index 11
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_heading_aerial_reach, writer);
         }
         if(instance.attribute_finishing_communicationSpecified)
         {
             // int32 ; field index 12
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_finishing_communication, writer);
         }
         if(instance.attribute_positioning_punchingSpecified)
         {
             // int32 ; field index 13
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_positioning_punching, writer);
         }
         if(instance.attribute_crossing_anticipationSpecified)
         {
             // int32 ; field index 14
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_crossing_anticipation, writer);
         }
         if(instance.attribute_bravery_concentrationSpecified)
         {
             // int32 ; field index 15
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(instance.attribute_bravery_concentration, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -42,7 +42,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.statusSpecified)
         {
             int status = typedInstance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Under the varint rules a negative status is sign-extended to 64 bits, so -1 takes
             // ten bytes after the header instead of one.
             ProtoWriter.WriteInt32(status, writer);
@@ -55,7 +55,7 @@ public sealed partial class SerializerSecondPass : TypeModel
             // cannot tell them apart.
             foreach (int handler in dirtyHandlers)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(handler, writer);
             }
         }
@@ -76,7 +76,7 @@ public sealed partial class SerializerSecondPass : TypeModel
             // Written with the same flag rule as status: a storage id of 0 is sent only when
             // storage_idSpecified is true.
             int storageId = typedInstance.storage_id;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(storageId, writer);
         }
         List<Belbenix.Communication.PackageMapping> packageMappings = typedInstance.package_mappings;
@@ -169,7 +169,7 @@ public sealed partial class SerializerSecondPass : TypeModel
                     // HasSubValue stays true while bytes remain in the block, so 12 02 04 09 also
                     // yields 4 and 9.
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         list.Add(reader.ReadInt32());
                     }
@@ -297,7 +297,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.facebook_idSpecified)
         {
             long num = typedInstance.facebook_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -357,7 +357,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.facebook_idSpecified)
         {
             long num = typedInstance.facebook_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -415,7 +415,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.statusSpecified)
         {
             int num = typedInstance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -473,7 +473,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.competition_idSpecified)
         {
             long num = typedInstance.competition_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -607,19 +607,19 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.competition_idSpecified)
         {
             long num = typedInstance.competition_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (typedInstance.daySpecified)
         {
             int num2 = typedInstance.day;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         if (typedInstance.legSpecified)
         {
             int num3 = typedInstance.leg;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -773,19 +773,19 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.player_idSpecified)
         {
             long num = typedInstance.player_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         if (typedInstance.new_money_offerSpecified)
         {
             int num2 = typedInstance.new_money_offer;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         if (typedInstance.tokens_spentSpecified)
         {
             int num3 = typedInstance.tokens_spent;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         // Field 4 holds 64-bit amounts. An offer of 3,000,000,000 is larger than Int32.MaxValue,
@@ -793,7 +793,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.newMoneyOfferLongSpecified)
         {
             long num4 = typedInstance.newMoneyOfferLong;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num4, writer);
         }
         ProtoWriter.AppendExtensionData(typedInstance, writer);
@@ -889,7 +889,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if (typedInstance.statusSpecified)
         {
             int num = typedInstance.status;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         Belbenix.Communication.Header header = typedInstance.header;

@@ -197,5 +197,5 @@ public sealed partial class SerializerSecondPass : TypeModel
 		}
 		return -1;
 	}
-	internal protected override bool SerializeDateTimeKind() { return false; }
+	protected override bool SerializeDateTimeKind() { return false; }
 }

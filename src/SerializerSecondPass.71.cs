@@ -2,7 +2,7 @@ using ProtoBuf.Meta;
 using ProtoBuf;
 public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 {
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		Belbenix.Communication.AcceptedOfferBroadcast obj_AcceptedOfferBroadcast0;
 		Belbenix.Communication.AcceptOfferRequest obj_AcceptOfferRequest1;

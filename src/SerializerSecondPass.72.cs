@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class SerializerSecondPass : TypeModel
 {
-protected internal override object Deserialize(int __key, object value, ProtoReader source)
+protected override object Deserialize(int __key, object value, ProtoReader source)
 {
 switch(__key)
 {

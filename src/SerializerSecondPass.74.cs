@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using ProtoBuf.Serializers;
-using Belbenix.Communication.Proxies;
 using Belbenix.Communication;
 
 public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel

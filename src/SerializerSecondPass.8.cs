@@ -97,13 +97,13 @@ TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ChangePlayerPause
 }
 if(message.player_idSpecified) {
 long value = message.player_id;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // WriteInt64 uses plain varint form, so the id 42 takes one byte while a negative id takes ten.
 ProtoWriter.WriteInt64(value, writer);
 }
 if(message.pauseSpecialTrainingSpecified) {
 bool value = message.pauseSpecialTraining;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 // A bool goes out as the varint 1 or 0.
 ProtoWriter.WriteBoolean(value, writer);
 }
@@ -174,7 +174,7 @@ TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ClaimAchievementR
 }
 if(message.achievement_idSpecified) {
 int value = message.achievement_id;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 ProtoWriter.AppendExtensionData(message, writer);
@@ -223,7 +223,7 @@ TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ClaimAchievementR
 }
 if(message.statusSpecified) {
 int value = message.status;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 Belbenix.Communication.AchievementProgressInfo nextAchievement = message.next_achievement;
@@ -378,13 +378,13 @@ ProtoWriter.WriteString(value, writer);
 }
 if(message.device_is_hackedSpecified) {
 bool value = message.device_is_hacked;
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteBoolean(value, writer);
 }
 if(message.platform_typeSpecified) {
 // The value is written as an int32 varint, so 3 takes one byte and -1 takes ten.
 int value = message.platform_type;
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.additional_data_jsonSpecified) {
@@ -403,7 +403,7 @@ ProtoWriter.WriteString(value, writer);
 }
 if(message.memory_sizeSpecified) {
 int value = message.memory_size;
-ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.cpu_typeSpecified) {
@@ -415,17 +415,17 @@ ProtoWriter.WriteString(value, writer);
 }
 if(message.screen_widthSpecified) {
 int value = message.screen_width;
-ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.screen_heightSpecified) {
 int value = message.screen_height;
-ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.screen_dpiSpecified) {
 int value = message.screen_dpi;
-ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 ProtoWriter.AppendExtensionData(message, writer);
@@ -670,17 +670,17 @@ TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ClubChangedBroadc
 }
 if(message.user_idSpecified) {
 long value = message.user_id;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt64(value, writer);
 }
 if(message.club_idSpecified) {
 long value = message.club_id;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteInt64(value, writer);
 }
 if(message.moneySpecified) {
 int value = message.money;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.club_nameSpecified) {
@@ -701,22 +701,22 @@ ProtoWriter.EndSubItem(token, writer);
 }
 if(message.old_club_idSpecified) {
 long value = message.old_club_id;
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 ProtoWriter.WriteInt64(value, writer);
 }
 if(message.fansSpecified) {
 int value = message.fans;
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(value, writer);
 }
 if(message.social_network_idSpecified) {
 long value = message.social_network_id;
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 ProtoWriter.WriteInt64(value, writer);
 }
 if(message.moneyLongSpecified) {
 long value = message.moneyLong;
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 ProtoWriter.WriteInt64(value, writer);
 }
 ProtoWriter.AppendExtensionData(message, writer);

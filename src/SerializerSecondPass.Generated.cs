@@ -258,7 +258,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(obj.clubIdSpecified)
         {
             var clubId = obj.clubId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(clubId, writer);
         }
         if(obj.clubNameSpecified)
@@ -307,7 +307,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         {
             foreach (var item in form)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -325,7 +325,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(obj.loginIdSpecified)
         {
             var loginId = obj.loginId;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(loginId, writer);
         }
         if(obj.managerNameSpecified)
@@ -340,13 +340,13 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(obj.managerLevelSpecified)
         {
             var managerLevel = obj.managerLevel;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(managerLevel, writer);
         }
         if(obj.managerNationalityIdSpecified)
         {
             var managerNationalityId = obj.managerNationalityId;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(managerNationalityId, writer);
         }
         if(obj.goalsScoredPerMatchSpecified)
@@ -388,7 +388,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         if(obj.clubLevelSpecified)
         {
             var clubLevel = obj.clubLevel;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(clubLevel, writer);
         }
 

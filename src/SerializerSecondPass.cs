@@ -24,7 +24,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 			System.Collections.Generic.List<int> arr = dirtyHandlers;
 			foreach (int tval in arr)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(tval, writer);
 			}
 		}
@@ -51,7 +51,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.winner_facebook_idSpecified)
 		{
 			long val = obj.winner_facebook_id;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -99,7 +99,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						int tmp = reader.ReadInt32();
 						dirtyHandlers.Add(tmp);
@@ -168,13 +168,13 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.player_idSpecified)
 		{
 			long val = obj.player_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		if (obj.winner_club_idSpecified)
 		{
 			long val = obj.winner_club_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -221,7 +221,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.statusSpecified)
 		{
 			int val = obj.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -260,19 +260,19 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.criteria_idSpecified)
 		{
 			int val = obj.criteria_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.valueSpecified)
 		{
 			int val = obj.value;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.timestampSpecified)
 		{
 			long val = obj.timestamp;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -327,37 +327,37 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.achievement_idSpecified)
 		{
 			int val = obj.achievement_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.criteria_idSpecified)
 		{
 			int val = obj.criteria_id;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.typeSpecified)
 		{
 			int val = obj.type;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.target_valueSpecified)
 		{
 			int val = obj.target_value;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.current_valueSpecified)
 		{
 			int val = obj.current_value;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		if (obj.tokens_rewardSpecified)
 		{
 			int val = obj.tokens_reward;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -463,7 +463,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 			System.Collections.Generic.List<long> arr3 = referralIds;
 			foreach (long tval in arr3)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(tval, writer);
 			}
 		}
@@ -538,7 +538,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 				else
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						long tmp = reader.ReadInt64();
 						referralIds.Add(tmp);
@@ -612,7 +612,7 @@ public sealed partial class SerializerSecondPass : TypeModel
 		if (obj.facebook_idSpecified)
 		{
 			long val = obj.facebook_id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

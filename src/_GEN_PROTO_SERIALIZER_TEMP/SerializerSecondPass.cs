@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, IDE0079, CS0162, CS8981
-namespace _GEN_PROTO_SERIALIZER_TEMP
-{
     public sealed partial class SerializerSecondPass : TypeModel
     {
         private static void Write(Belbenix.Communication.OpponentSquadResponse value, ProtoWriter writer)
@@ -139,7 +137,7 @@ unchecked
                 if (value.loginIdSpecified)
                 {
                     long loginId = value.loginId;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(loginId, writer);
                 }
                 if (value.friends != null)
@@ -150,7 +148,7 @@ unchecked
                         while (enumerator.MoveNext())
                         {
                             long current = enumerator.Current;
-                            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                             ProtoWriter.WriteInt64(current, writer);
                         }
                     }
@@ -179,7 +177,7 @@ unchecked
                 if (value.ghostIdSpecified)
                 {
                     long ghostId = value.ghostId;
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(ghostId, writer);
                 }
                 if (value.ghostPaymentIdSpecified)
@@ -194,7 +192,7 @@ unchecked
                 if (value.platformTypeSpecified)
                 {
                     int platformType = value.platformType;
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(platformType, writer);
                 }
                 if (value.kakaoIdSpecified)
@@ -226,7 +224,7 @@ unchecked
                 if (value.clientVersionSpecified)
                 {
                     int clientVersion = value.clientVersion;
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(clientVersion, writer);
                 }
                 Belbenix.Communication.SocialNetworkLoginInfo loginInfo = value.loginInfo;
@@ -314,7 +312,7 @@ unchecked
                             continue;
                         }
                         SubItemToken packedToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             friendList.Add(reader.ReadInt64());
                         ProtoReader.EndSubItem(packedToken, reader);
                         continue;
@@ -530,7 +528,7 @@ unchecked
                 if (value.statusSpecified)
                 {
                     int status = value.status;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(status, writer);
                 }
                 Belbenix.Communication.GameworldInfo usersGameworld = value.usersGameworld;
@@ -582,25 +580,25 @@ unchecked
                 if (value.linkedLoginIdSpecified)
                 {
                     long linkedLoginId = value.linkedLoginId;
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(linkedLoginId, writer);
                 }
                 if (value.generatedGhostIdSpecified)
                 {
                     long generatedGhostId = value.generatedGhostId;
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(generatedGhostId, writer);
                 }
                 if (value.hideMourinhoSpecified)
                 {
                     bool hideMourinho = value.hideMourinho;
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                     ProtoWriter.WriteBoolean(hideMourinho, writer);
                 }
                 if (value.goToGraveyardSpecified)
                 {
                     bool goToGraveyard = value.goToGraveyard;
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                     ProtoWriter.WriteBoolean(goToGraveyard, writer);
                 }
                 Belbenix.Communication.SocialNetworkLoginInfo topElevenLoginInfo = value.topElevenLoginInfo;
@@ -614,7 +612,7 @@ unchecked
                 if (value.mentorLoginIdSpecified)
                 {
                     long mentorLoginId = value.mentorLoginId;
-                    ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                     ProtoWriter.WriteInt64(mentorLoginId, writer);
                 }
                 ProtoWriter.AppendExtensionData((IExtensible) value, writer);
@@ -794,7 +792,7 @@ unchecked
 
         private static void Write(Belbenix.Communication.OSLoginStatus value, ProtoWriter writer)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (value == (Belbenix.Communication.OSLoginStatus)0)
                 ProtoWriter.WriteInt32(0, writer);
             else if (value == (Belbenix.Communication.OSLoginStatus)1)
@@ -813,4 +811,3 @@ unchecked
                 ProtoWriter.ThrowEnumException(writer, (object) value);
         }
     }
-}

@@ -12,8 +12,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
-namespace Belbenix.Communication
-{
   public sealed partial class SerializerSecondPass:TypeModel
   {
     /// <summary>
@@ -42,7 +40,7 @@ namespace Belbenix.Communication
           // to restore the outer limit, or later fields would be read from the wrong position.
           Belbenix.Communication.Header header = obj.header;
           SubItemToken token = ProtoReader.StartSubItem(reader);
-          Belbenix.Communication.Header header2 = Belbenix.Communication.SerializerSecondPass.Read(header, reader);
+          Belbenix.Communication.Header header2 = SerializerSecondPass.Read(header, reader);
           ProtoReader.EndSubItem(token, reader);
           Belbenix.Communication.Header header3 = header2;
           // A null result from the nested read leaves any existing header in place instead of
@@ -94,13 +92,13 @@ namespace Belbenix.Communication
       // Only the exact type is accepted; an instance of a derived class is passed to
       // ThrowUnexpectedSubtype instead of being written.
       if(obj.GetType() != typeof(Belbenix.Communication.RescheduleNonFriendlyMatchRequest))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RescheduleNonFriendlyMatchRequest), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RescheduleNonFriendlyMatchRequest), obj.GetType());
       // The flag alone decides presence: time_slot 0 with time_slotSpecified true is still sent as
       // bytes 0x08 0x00, while a non-zero time_slot with the flag false is omitted.
       if(obj.time_slotSpecified)
       {
         long value = obj.time_slot;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // As an int64 varint, a negative value always takes ten bytes, while small non-negative
         // values take one.
         ProtoWriter.WriteInt64(value, writer);
@@ -108,7 +106,7 @@ namespace Belbenix.Communication
       if(obj.match_idSpecified)
       {
         long value = obj.match_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt64(value, writer);
       }
       // Retained unknown fields are written after the known ones, so a message read and then
@@ -176,7 +174,7 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RescheduleNonFriendlyMatchResponse obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RescheduleNonFriendlyMatchResponse))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RescheduleNonFriendlyMatchResponse), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RescheduleNonFriendlyMatchResponse), obj.GetType());
       Belbenix.Communication.Header header = obj.header;
       // A null header writes nothing at all, so the receiver sees the field as absent, not as an
       // empty message.
@@ -186,7 +184,7 @@ namespace Belbenix.Communication
         // The token from StartSubItem must be passed to the matching EndSubItem, which fixes the
         // nested message's length prefix; the pairs must nest in order.
         SubItemToken token = ProtoWriter.StartSubItem((object)(header), writer);
-        Belbenix.Communication.SerializerSecondPass.Write(header, writer);
+        SerializerSecondPass.Write(header, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       Belbenix.Communication.Fixture fixture = obj.fixture;
@@ -194,13 +192,13 @@ namespace Belbenix.Communication
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object)(fixture), writer);
-        Belbenix.Communication.SerializerSecondPass.Write(fixture, writer);
+        SerializerSecondPass.Write(fixture, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       if(obj.statusSpecified)
       {
         int value = obj.status;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       // Each element gets its own field header (unpacked form), so [7, 9] is written as 0x20 0x07
@@ -210,7 +208,7 @@ namespace Belbenix.Communication
       {
         foreach(int handler in dirty_handlers)
         {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           ProtoWriter.WriteInt32(handler, writer);
         }
       }
@@ -237,7 +235,7 @@ namespace Belbenix.Communication
           // goes to the nested Read and only a non-null result replaces it.
           Belbenix.Communication.Header header = obj.header;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          Belbenix.Communication.Header header2 = Belbenix.Communication.SerializerSecondPass.Read(header, reader);
+          Belbenix.Communication.Header header2 = SerializerSecondPass.Read(header, reader);
           ProtoReader.EndSubItem(token1, reader);
           Belbenix.Communication.Header header3 = header2;
           if((object)(header3) != null)
@@ -254,7 +252,7 @@ namespace Belbenix.Communication
           // only a non-null result is stored.
           Belbenix.Communication.Fixture fixture = obj.fixture;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          Belbenix.Communication.Fixture fixture2 = Belbenix.Communication.SerializerSecondPass.Read(fixture, reader);
+          Belbenix.Communication.Fixture fixture2 = SerializerSecondPass.Read(fixture, reader);
           ProtoReader.EndSubItem(token1, reader);
           Belbenix.Communication.Fixture fixture3 = fixture2;
           if((object)(fixture3) != null)
@@ -298,7 +296,7 @@ namespace Belbenix.Communication
             // The packed form is one length-delimited block of back-to-back varints, read until
             // HasSubValue reports no bytes left; 0x22 0x02 0x07 0x09, for example, yields 7 and 9.
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
-            while(ProtoReader.HasSubValue(WireType.Varint, reader))
+            while(ProtoReader.HasSubValue(WireType.Variant, reader))
               list.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token1, reader);
           }
@@ -328,7 +326,7 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RestingRequest obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RestingRequest))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestingRequest), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestingRequest), obj.GetType());
       ProtoWriter.AppendExtensionData((IExtensible)(obj), writer);
     }
     
@@ -364,17 +362,17 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RestingResponse obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RestingResponse))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestingResponse), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestingResponse), obj.GetType());
       if(obj.relative_deadlineSpecified)
       {
         int value = obj.relative_deadline;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if(obj.statusSpecified)
       {
         int value = obj.status;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       Belbenix.Communication.Header header = obj.header;
@@ -383,7 +381,7 @@ namespace Belbenix.Communication
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object)(header), writer);
-        Belbenix.Communication.SerializerSecondPass.Write(header, writer);
+        SerializerSecondPass.Write(header, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       // The two rest fields are independent: either one can be sent without the other, depending
@@ -391,13 +389,13 @@ namespace Belbenix.Communication
       if(obj.restsForEntireTeamSpecified)
       {
         int value = obj.restsForEntireTeam;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       if(obj.restsForEntireTeamWithoutDiscountSpecified)
       {
         int value = obj.restsForEntireTeamWithoutDiscount;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible)(obj), writer);
@@ -444,7 +442,7 @@ namespace Belbenix.Communication
           // The header is read with the same merge-or-keep rule as in the other messages.
           Belbenix.Communication.Header header = obj.header;
           SubItemToken token = ProtoReader.StartSubItem(reader);
-          Belbenix.Communication.Header header2 = Belbenix.Communication.SerializerSecondPass.Read(header, reader);
+          Belbenix.Communication.Header header2 = SerializerSecondPass.Read(header, reader);
           ProtoReader.EndSubItem(token, reader);
           Belbenix.Communication.Header header3 = header2;
           if((object)(header3) != null)
@@ -499,7 +497,7 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RestMultiplePlayersRequest obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RestMultiplePlayersRequest))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestMultiplePlayersRequest), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestMultiplePlayersRequest), obj.GetType());
       System.Collections.Generic.List<Belbenix.Communication.PlayerToRest> playerRests = obj.playerRests;
       if(playerRests != null)
       {
@@ -507,7 +505,7 @@ namespace Belbenix.Communication
         {
           ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
           SubItemToken token = ProtoWriter.StartSubItem((object)(playerToRest), writer);
-          Belbenix.Communication.SerializerSecondPass.Write(playerToRest, writer);
+          SerializerSecondPass.Write(playerToRest, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -543,7 +541,7 @@ namespace Belbenix.Communication
             // and never merges into an earlier element.
             Belbenix.Communication.PlayerToRest playerToRest = null;
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
-            Belbenix.Communication.PlayerToRest playerToRest2 = Belbenix.Communication.SerializerSecondPass.Read(playerToRest, reader);
+            Belbenix.Communication.PlayerToRest playerToRest2 = SerializerSecondPass.Read(playerToRest, reader);
             ProtoReader.EndSubItem(token1, reader);
             list.Add(playerToRest2);
           }while(reader.TryReadFieldHeader(repeatedField));
@@ -573,11 +571,11 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RestMultiplePlayersResponse obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RestMultiplePlayersResponse))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestMultiplePlayersResponse), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RestMultiplePlayersResponse), obj.GetType());
       if(obj.statusSpecified)
       {
         Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus restMultiplePlayersStatus = obj.status;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only the enum values 0, 1, 3 and 4 are mapped to the wire; any other value, 2 included,
         // goes to ThrowEnumException instead of being written.
         switch((int)(restMultiplePlayersStatus))
@@ -604,7 +602,7 @@ namespace Belbenix.Communication
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         SubItemToken token = ProtoWriter.StartSubItem((object)(header), writer);
-        Belbenix.Communication.SerializerSecondPass.Write(header, writer);
+        SerializerSecondPass.Write(header, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       // Like playerRests in the request, each rested player becomes a separate length-delimited
@@ -616,7 +614,7 @@ namespace Belbenix.Communication
         {
           ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
           SubItemToken token = ProtoWriter.StartSubItem((object)(playerCondition), writer);
-          Belbenix.Communication.SerializerSecondPass.Write(playerCondition, writer);
+          SerializerSecondPass.Write(playerCondition, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
@@ -655,7 +653,7 @@ namespace Belbenix.Communication
           }
           Belbenix.Communication.Header header = obj.header;
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
-          Belbenix.Communication.Header header2 = Belbenix.Communication.SerializerSecondPass.Read(header, reader);
+          Belbenix.Communication.Header header2 = SerializerSecondPass.Read(header, reader);
           ProtoReader.EndSubItem(token1, reader);
           Belbenix.Communication.Header header3 = header2;
           if((object)(header3) != null)
@@ -678,7 +676,7 @@ namespace Belbenix.Communication
           {
             Belbenix.Communication.PlayerCondition playerCondition = null;
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
-            Belbenix.Communication.PlayerCondition playerCondition2 = Belbenix.Communication.SerializerSecondPass.Read(playerCondition, reader);
+            Belbenix.Communication.PlayerCondition playerCondition2 = SerializerSecondPass.Read(playerCondition, reader);
             ProtoReader.EndSubItem(token1, reader);
             list.Add(playerCondition2);
           }while(reader.TryReadFieldHeader(repeatedField));
@@ -707,7 +705,7 @@ namespace Belbenix.Communication
     /// </summary>
     private static void Write(Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus status, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch((int)(status))
       {
         case 0:
@@ -745,11 +743,11 @@ namespace Belbenix.Communication
     private static void Write(Belbenix.Communication.RewardTypeGiven obj, ProtoWriter writer)
     {
       if(obj.GetType() != typeof(Belbenix.Communication.RewardTypeGiven))
-        Belbenix.Communication.SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RewardTypeGiven), obj.GetType());
+        SerializerSecondPass.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.RewardTypeGiven), obj.GetType());
       if(obj.rewardTypeSpecified)
       {
         Belbenix.Communication.VideoAdsRewardType videoAdsRewardType = obj.rewardType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Only the listed enum values are written, and anything else goes to ThrowEnumException;
         // values above 127 take two varint bytes, so 2001 is sent as 0x08 0xD1 0x0F.
         switch((int)(videoAdsRewardType))
@@ -788,7 +786,7 @@ namespace Belbenix.Communication
       if(obj.amountSpecified)
       {
         int value = obj.amount;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value, writer);
       }
       // Retained unknown fields follow the two known ones, which keeps a read-then-write round
@@ -796,4 +794,3 @@ namespace Belbenix.Communication
       ProtoWriter.AppendExtensionData((IExtensible)(obj), writer);
     }
   }
-}

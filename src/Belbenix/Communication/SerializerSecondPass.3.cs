@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-namespace Belbenix.Communication
-{
   public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
   {
     private static global::Belbenix.Communication.SideInstructionRequest Read(global::Belbenix.Communication.SideInstructionRequest instance, ProtoBuf.ProtoReader source)
@@ -570,7 +568,7 @@ namespace Belbenix.Communication
         foreach(global::Belbenix.Communication.PlayerFullData item in list) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-          global::Belbenix.Communication.SerializerSecondPass.Write(item, dest);
+          global::SerializerSecondPass.Write(item, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -580,7 +578,7 @@ namespace Belbenix.Communication
         foreach(global::Belbenix.Communication.Tactics item in list) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-          global::Belbenix.Communication.SerializerSecondPass.Write(item, dest);
+          global::SerializerSecondPass.Write(item, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -597,10 +595,9 @@ namespace Belbenix.Communication
       } else {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(header, dest);
-        global::Belbenix.Communication.SerializerSecondPass.Write(header, dest);
+        global::SerializerSecondPass.Write(header, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}

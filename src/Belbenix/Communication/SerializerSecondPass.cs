@@ -1,4 +1,3 @@
-namespace Belbenix.Communication {
   using System;
   using System.Collections.Generic;
   using ProtoBuf;
@@ -424,4 +423,3 @@ namespace Belbenix.Communication {
       ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
-}
