@@ -69,11 +69,11 @@ return Read((Belbenix.Communication.BoostTrainingBonusesRequest)value, source);
 case 29:
 return Read((Belbenix.Communication.BoostTrainingBonusesResponse)value, source);
 case 30:
-return Read((Belbenix.Communication.BoughtPlayerSkillPointStorageInfo)value, source);
+return DeserializeKey30(value, source);
 case 31:
 return Read((Belbenix.Communication.BoughtShopItemStorageInfo)value, source);
 case 32:
-return Read((Belbenix.Communication.BuyPlayerRestsRequest)value, source);
+return DeserializeKey32(value, source);
 case 33:
 return Read((Belbenix.Communication.BuyPlayerSkillPointsRequest)value, source);
 case 34:
@@ -173,19 +173,19 @@ return Read((Belbenix.Communication.CustomizationOption)value, source);
 case 81:
 return Read((Belbenix.Communication.DailyLoginRewards)value, source);
 case 82:
-return Read((Belbenix.Communication.DailyLoginSession)value, source);
+return DeserializeKey82(value, source);
 case 83:
-return Read((Belbenix.Communication.DailyRewards)value, source);
+return DeserializeKey83(value, source);
 case 84:
-return Read((Belbenix.Communication.DismissOldUserNotificationsRequest)value, source);
+return DeserializeKey84(value, source);
 case 85:
 return Read((Belbenix.Communication.ExecuteTrainingRequest)value, source);
 case 86:
-return Read((Belbenix.Communication.ExecuteTrainingResourceInfo)value, source);
+return DeserializeKey86(value, source);
 case 87:
 return Read((Belbenix.Communication.ExecuteTrainingResponse)value, source);
 case 88:
-return Read((Belbenix.Communication.ExpiredSaleReward)value, source);
+return DeserializeKey88(value, source);
 case 89:
 return Read((Belbenix.Communication.ExpressRestRequest)value, source);
 case 90:
@@ -307,7 +307,7 @@ return Read((Belbenix.Communication.IncentivizedInviteAward)value, source);
 case 148:
 return Read((Belbenix.Communication.IncentivizedInviteAwards)value, source);
 case 149:
-return Read((Belbenix.Communication.InviteFacebookFriendsRequest)value, source);
+return DeserializeKey149(value, source);
 case 150:
 return Read((Belbenix.Communication.JoinMatchRequest)value, source);
 case 151:
@@ -335,7 +335,7 @@ return Read((Belbenix.Communication.LinkToSocialNetworkRequest)value, source);
 case 162:
 return Read((Belbenix.Communication.LinkToSocialNetworkResponse)value, source);
 case 163:
-return Read((Belbenix.Communication.LinkToSocialNetworkStatusResponse)value, source);
+return DeserializeKey163(value, source);
 case 164:
 return Read((Belbenix.Communication.LiveMatchTutorialRequest)value, source);
 case 165:
@@ -385,7 +385,7 @@ return Read((Belbenix.Communication.MatchReportRequest)value, source);
 case 187:
 return Read((Belbenix.Communication.MatchReportResponse)value, source);
 case 188:
-return Read((Belbenix.Communication.MatchplayDollarsEarned)value, source);
+return DeserializeKey188(value, source);
 case 189:
 return Read((Belbenix.Communication.MatchUpdateBroadcast)value, source);
 case 190:
@@ -419,7 +419,7 @@ return Read((Belbenix.Communication.OSLoginRequest)value, source);
 case 204:
 return Read((Belbenix.Communication.OSLoginResponse)value, source);
 case 205:
-return Read((Belbenix.Communication.PackageInfo)value, source);
+return DeserializeKey205(value, source);
 case 206:
 return Read((Belbenix.Communication.PackageMapping)value, source);
 case 207:
@@ -429,7 +429,7 @@ return Read((Belbenix.Communication.PhysioCenterResponse)value, source);
 case 209:
 return Read((Belbenix.Communication.PhysioCenterWatchAdResponse)value, source);
 case 210:
-return Read((Belbenix.Communication.PlayerAvailableSlotsRequest)value, source);
+return DeserializeKey210(value, source);
 case 211:
 return Read((Belbenix.Communication.PlayerCondition)value, source);
 case 212:
@@ -493,7 +493,7 @@ return Read((Belbenix.Communication.RestMultiplePlayersRequest)value, source);
 case 241:
 return Read((Belbenix.Communication.RestMultiplePlayersResponse)value, source);
 case 242:
-return Read((Belbenix.Communication.TainedPlayerToRest)value, source);
+return DeserializeKey242(value, source);
 case 243:
 return Read((Belbenix.Communication.RewardTypeGiven)value, source);
 case 244:
@@ -521,7 +521,7 @@ return Read((Belbenix.Communication.SellImmediatelyPlayersRequest)value, source)
 case 255:
 return Read((Belbenix.Communication.SellImmediatelyPlayersResponse)value, source);
 case 256:
-return Read((Belbenix.Communication.SellImmediatelyProspectsRequest)value, source);
+return DeserializeKey256(value, source);
 case 257:
 return Read((Belbenix.Communication.SellImmediatelyRequest)value, source);
 case 258:
@@ -543,7 +543,7 @@ return Read((Belbenix.Communication.SendThanksToSupportersRequest)value, source)
 case 266:
 return Read((Belbenix.Communication.SendThanksToSupportersResponse)value, source);
 case 267:
-return Read((Belbenix.Communication.SeverDate)value, source);
+return DeserializeKey267(value, source);
 case 268:
 return Read((Belbenix.Communication.SetFinalPriceRequest)value, source);
 case 269:
@@ -561,7 +561,7 @@ return Read((Belbenix.Communication.SideInstructionRequest)value, source);
 case 275:
 return Read((Belbenix.Communication.SideInstructionResponse)value, source);
 case 276:
-return Read((Belbenix.Communication.SilverbackPopupImage)value, source);
+return DeserializeKey276(value, source);
 case 277:
 return Read((Belbenix.Communication.SmartTrainingRequest)value, source);
 case 278:
@@ -605,13 +605,13 @@ return Read((Belbenix.Communication.TrainingBonus)value, source);
 case 297:
 return Read((Belbenix.Communication.TrainingBonusFeedback)value, source);
 case 298:
-return Read((Belbenix.Communication.TrainingBonusSpecialty)value, source);
+return DeserializeKey298(value, source);
 case 299:
 return Read((Belbenix.Communication.TrainingBonusReport)value, source);
 case 300:
 return Read((Belbenix.Communication.TrainingDrill)value, source);
 case 301:
-return Read((Belbenix.Communication.TrainingMultiplierFactor)value, source);
+return DeserializeKey301(value, source);
 case 302:
 return Read((Belbenix.Communication.TrainingReport)value, source);
 case 303:
@@ -639,7 +639,7 @@ return Read((Belbenix.Communication.UnlinkSocialNetworkRequest)value, source);
 case 314:
 return Read((Belbenix.Communication.UnlinkSocialNetworkResponse)value, source);
 case 315:
-return Read((Belbenix.Communication.UnlockableDrillDisk)value, source);
+return DeserializeKey315(value, source);
 case 316:
 return Read((Belbenix.Communication.UnlockableTrainingDrill)value, source);
 case 317:
@@ -657,7 +657,7 @@ return Read((Belbenix.Communication.UseStorageItemResponse)value, source);
 case 323:
 return Read((Belbenix.Communication.UTMTag)value, source);
 case 324:
-return Read((Belbenix.Communication.VideosAdsBroadcast)value, source);
+return DeserializeKey324(value, source);
 case 325:
 return Read((Belbenix.Communication.VideosAdsRewardsGivenBroadcast)value, source);
 case 326:
@@ -667,7 +667,7 @@ return Read((Belbenix.Communication.Header)value, source);
 case 328:
 return Read((Belbenix.Communication.NegotiationsOffer)value, source);
 case 329:
-return Read((Belbenix.Communication.Unknown)value, source);
+return DeserializeKey329(value, source);
 case 330:
 return Read((Belbenix.Communication.SocialNetworkId)value, source);
 case 331:
@@ -675,7 +675,7 @@ return Read((Belbenix.Communication.Fixture)value, source);
 case 332:
 return Read((Belbenix.Communication.Notification)value, source);
 case 333:
-return Read((Belbenix.Communication.ScoutedPlayerDetails)value, source);
+return DeserializeKey333(value, source);
 case 334:
 return Read((Belbenix.Communication.ParticipantInfo)value, source);
 case 335:
@@ -701,7 +701,7 @@ return Read((Belbenix.Communication.WelcomeNotification)value, source);
 case 345:
 return Read((Belbenix.Communication.History)value, source);
 case 346:
-return Read((Belbenix.Communication.HolidayGift)value, source);
+return DeserializeKey346(value, source);
 case 347:
 return Read((Belbenix.Communication.DailyLoginReward)value, source);
 case 348:
@@ -713,13 +713,13 @@ return Read((Belbenix.Communication.SocialNetworkLoginInfo)value, source);
 case 351:
 return Read((Belbenix.Communication.SocialNetworkUserInfo)value, source);
 case 352:
-return Read((Belbenix.Communication.VideosAdsRewardsGiven)value, source);
+return DeserializeKey352(value, source);
 case 353:
 return Read((Belbenix.Communication.NegotiationsBroadcast)value, source);
 case 354:
 return Read((Belbenix.Communication.MatchResult)value, source);
 case 355:
-return Read((Belbenix.Communication.Message)value, source);
+return DeserializeKey355(value, source);
 case 356:
 return Read((Belbenix.Communication.NotificationParameter)value, source);
 case 357:
@@ -765,7 +765,7 @@ return Read((Belbenix.Communication.PlayerTrainingAttributes)value, source);
 case 377:
 return Read((Belbenix.Communication.PlayerStatsResponse)value, source);
 case 378:
-return Read((Belbenix.Communication.IDRangeResponse)value, source);
+return DeserializeKey378(value, source);
 case 379:
 return Read((Belbenix.Communication.NotificationButton)value, source);
 case 380:
