@@ -28,13 +28,13 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                 case Belbenix.Communication.TrainingIntensityLevel.Passive:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
-                case Belbenix.Communication.TrainingIntensityLevel.Low:
+                case Belbenix.Communication.TrainingIntensityLevel.Normal:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 case Belbenix.Communication.TrainingIntensityLevel.Medium:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
-                case Belbenix.Communication.TrainingIntensityLevel.High:
+                case Belbenix.Communication.TrainingIntensityLevel.VeryHigh:
                     ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 case Belbenix.Communication.TrainingIntensityLevel.Extreme:
