@@ -1,23 +1,13 @@
 using System;
-using System.IO;
 using Belbenix.Communication;
 using Xunit;
 
 // One test a job: what a user of the library does with it.
 public class JobTests
 {
-    private static readonly SerializerSecondPass Model = new SerializerSecondPass();
-
-    private static byte[] Write(object value)
-    {
-        MemoryStream stream = new MemoryStream();
-        Model.Serialize(stream, value);
-        return stream.ToArray();
-    }
-
     private static T Read<T>(params byte[] data)
     {
-        return (T)Model.Deserialize(new MemoryStream(data), null, typeof(T));
+        return (T)Wire.Read(data, typeof(T));
     }
 
     [Fact]
@@ -29,7 +19,7 @@ public class JobTests
         stats.stats_matches_played = 3;
         stats.stats_matches_playedSpecified = true;
 
-        Assert.Equal(new byte[] { 0x08, 0x07, 0x10, 0x03 }, Write(stats));
+        Assert.Equal(new byte[] { 0x08, 0x07, 0x10, 0x03 }, Wire.Write(stats));
     }
 
     [Fact]
@@ -63,13 +53,13 @@ public class JobTests
         PlayerStatsResponse stats = Read<PlayerStatsResponse>(data);
 
         Assert.Equal(7, stats.player_id);
-        Assert.Equal(new byte[] { 0x08, 0x07, 0x18, 0x05, 0xF2, 0x01, 0x02, 0x61, 0x62 }, Write(stats));
+        Assert.Equal(new byte[] { 0x08, 0x07, 0x18, 0x05, 0xF2, 0x01, 0x02, 0x61, 0x62 }, Wire.Write(stats));
     }
 
     [Fact]
     public void EnumIsWrittenAndReadOnItsOwn()
     {
-        byte[] data = Write(DrillCategory.PASSING);
+        byte[] data = Wire.Write(DrillCategory.PASSING);
 
         Assert.Equal(new byte[] { 0x08, 0x02 }, data);
         Assert.Equal(DrillCategory.PASSING, Read<DrillCategory>(data));

@@ -1,25 +1,17 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using ProtoBuf;
-using ProtoBuf.Meta;
 
 // Sets every public member of a Belbenix.Communication message to a distinct value, and compares two
 // messages member by member, naming the first member that differs.
 public sealed class MessageFiller
 {
     private const int MaxDepth = 3;
-    private readonly TypeModel model;
     private readonly Dictionary<FieldInfo, object[]> mappedEnumValues = new Dictionary<FieldInfo, object[]>();
     private int next = 1;
-
-    public MessageFiller(TypeModel model)
-    {
-        this.model = model;
-    }
 
     public static FieldInfo[] Members(Type type)
     {
@@ -38,16 +30,10 @@ public sealed class MessageFiller
         return named.Length > 0 ? named : Enumerable.Range(-1, 12).Select(n => Enum.ToObject(enumType, n)).ToArray();
     }
 
-    public byte[] Write(object value)
+    // The element type of a list, else the type itself.
+    public static Type ItemType(Type type)
     {
-        MemoryStream stream = new MemoryStream();
-        model.Serialize(stream, value);
-        return stream.ToArray();
-    }
-
-    public object Read(byte[] data, Type type)
-    {
-        return model.Deserialize(new MemoryStream(data), null, type);
+        return IsList(type) ? type.GetGenericArguments()[0] : type;
     }
 
     // The values of the field's enum type that the owning message's writer maps, found by writing a
@@ -56,13 +42,12 @@ public sealed class MessageFiller
     {
         object[] values;
         if (mappedEnumValues.TryGetValue(field, out values)) return values;
-        Type enumType = IsList(field.FieldType) ? field.FieldType.GetGenericArguments()[0] : field.FieldType;
         List<object> mapped = new List<object>();
-        foreach (object candidate in Candidates(enumType))
+        foreach (object candidate in Candidates(ItemType(field.FieldType)))
         {
             try
             {
-                Write(WithOnly(field, candidate));
+                Wire.Write(WithOnly(field, candidate));
                 mapped.Add(candidate);
             }
             catch (ProtoException)
@@ -104,7 +89,7 @@ public sealed class MessageFiller
             if (IsList(field.FieldType))
             {
                 IList list = (IList)field.GetValue(message);
-                Type item = field.FieldType.GetGenericArguments()[0];
+                Type item = ItemType(field.FieldType);
                 for (int i = 0; i < 2; i++)
                 {
                     object value = Value(item, field, depth, i);

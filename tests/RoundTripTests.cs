@@ -9,8 +9,6 @@ using Xunit;
 // Every type in the model's key table, written with all its members set and read back.
 public class RoundTripTests
 {
-    private static readonly SerializerSecondPass Model = new SerializerSecondPass();
-
     private static IEnumerable<Type> CommunicationTypes()
     {
         return typeof(SerializerSecondPass).Assembly.GetTypes()
@@ -33,7 +31,7 @@ public class RoundTripTests
     {
         Assert.Equal(354, MessageTypes().Count());
         Assert.Equal(33, EnumTypes().Count());
-        Assert.All(CommunicationTypes(), t => Assert.True(Model.IsDefined(t), t.FullName + " is not in the key table"));
+        Assert.All(CommunicationTypes(), t => Assert.True(Wire.Model.IsDefined(t), t.FullName + " is not in the key table"));
     }
 
     [Theory]
@@ -41,10 +39,10 @@ public class RoundTripTests
     public void MessageKeepsEveryMember(string typeName)
     {
         Type type = typeof(SerializerSecondPass).Assembly.GetType(typeName);
-        MessageFiller filler = new MessageFiller(Model);
+        MessageFiller filler = new MessageFiller();
         object message = filler.Fill(type);
 
-        object read = filler.Read(filler.Write(message), type);
+        object read = Wire.Read(Wire.Write(message), type);
 
         Assert.Null(MessageFiller.Difference(message, read, type.Name));
     }
@@ -54,17 +52,17 @@ public class RoundTripTests
     public void MessageKeepsEachEnumMemberItsWriterMaps(string typeName)
     {
         Type type = typeof(SerializerSecondPass).Assembly.GetType(typeName);
-        MessageFiller filler = new MessageFiller(Model);
+        MessageFiller filler = new MessageFiller();
         foreach (FieldInfo field in MessageFiller.Members(type))
         {
-            Type item = MessageFiller.IsList(field.FieldType) ? field.FieldType.GetGenericArguments()[0] : field.FieldType;
+            Type item = MessageFiller.ItemType(field.FieldType);
             if (!item.IsEnum) continue;
             object[] mapped = filler.MappedValues(field);
             Assert.True(mapped.Length > 0, type.Name + "." + field.Name + " maps no member of " + item.Name);
             foreach (object value in mapped)
             {
                 object message = filler.WithOnly(field, value);
-                object read = filler.Read(filler.Write(message), type);
+                object read = Wire.Read(Wire.Write(message), type);
                 Assert.Null(MessageFiller.Difference(message, read, type.Name + "." + field.Name + "=" + value));
             }
         }
@@ -75,21 +73,20 @@ public class RoundTripTests
     public void EnumKeepsEachMemberItsWriterMaps(string typeName)
     {
         Type type = typeof(SerializerSecondPass).Assembly.GetType(typeName);
-        MessageFiller filler = new MessageFiller(Model);
         int mapped = 0;
         foreach (object value in MessageFiller.Candidates(type))
         {
             byte[] data;
             try
             {
-                data = filler.Write(value);
+                data = Wire.Write(value);
             }
             catch (ProtoException)
             {
                 continue;
             }
             mapped++;
-            Assert.Equal((object)value, filler.Read(data, type));
+            Assert.Equal((object)value, Wire.Read(data, type));
         }
         Assert.True(mapped > 0, type.Name + " maps no member");
     }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Belbenix.Communication;
 using ProtoBuf;
 using Xunit;
@@ -7,21 +6,12 @@ using Xunit;
 // The rules that the writers and readers rest on, and their error paths.
 public class RuleTests
 {
-    private static readonly SerializerSecondPass Model = new SerializerSecondPass();
-
     private class DerivedFriendInfo : FriendInfo
     {
     }
 
     private class NotAMessage
     {
-    }
-
-    private static byte[] Write(object value)
-    {
-        MemoryStream stream = new MemoryStream();
-        Model.Serialize(stream, value);
-        return stream.ToArray();
     }
 
     [Fact]
@@ -32,7 +22,7 @@ public class RuleTests
         stats.stats_goals = 2;
         stats.stats_goalsSpecified = true;
 
-        Assert.Equal(new byte[] { 0x28, 0x02 }, Write(stats));
+        Assert.Equal(new byte[] { 0x28, 0x02 }, Wire.Write(stats));
     }
 
     [Fact]
@@ -41,7 +31,7 @@ public class RuleTests
         AddFriendResponse response = new AddFriendResponse();
         response.friend = new DerivedFriendInfo();
 
-        InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => Write(response));
+        InvalidOperationException error = Assert.Throws<InvalidOperationException>(() => Wire.Write(response));
         Assert.Contains("sub-type", error.Message);
     }
 
@@ -52,17 +42,17 @@ public class RuleTests
         drill.intensityLevel = (TrainingIntensityLevel)9;
         drill.intensityLevelSpecified = true;
 
-        Assert.Throws<ProtoException>(() => Write(drill));
-        Assert.Throws<ProtoException>(() => Write((TrainingIntensityLevel)9));
+        Assert.Throws<ProtoException>(() => Wire.Write(drill));
+        Assert.Throws<ProtoException>(() => Wire.Write((TrainingIntensityLevel)9));
     }
 
     [Fact]
     public void TypeOutsideTheKeyTableIsRefused()
     {
-        Assert.False(Model.IsDefined(typeof(NotAMessage)));
-        Assert.Throws<InvalidOperationException>(() => Write(new NotAMessage()));
-        Assert.Throws<InvalidOperationException>(() => Model.Deserialize(new MemoryStream(new byte[] { 0x08, 0x01 }), null, typeof(NotAMessage)));
-        Assert.Throws<InvalidOperationException>(() => Write(new DerivedFriendInfo()));
+        Assert.False(Wire.Model.IsDefined(typeof(NotAMessage)));
+        Assert.Throws<InvalidOperationException>(() => Wire.Write(new NotAMessage()));
+        Assert.Throws<InvalidOperationException>(() => Wire.Read(new byte[] { 0x08, 0x01 }, typeof(NotAMessage)));
+        Assert.Throws<InvalidOperationException>(() => Wire.Write(new DerivedFriendInfo()));
     }
 
     [Fact]
@@ -71,8 +61,8 @@ public class RuleTests
         byte[] packed = { 0x0A, 0x04, 0x05, 0x06, 0x96, 0x01 };
         byte[] unpacked = { 0x08, 0x05, 0x08, 0x06, 0x08, 0x96, 0x01 };
 
-        MatchEndedBroadcast fromPacked = (MatchEndedBroadcast)Model.Deserialize(new MemoryStream(packed), null, typeof(MatchEndedBroadcast));
-        MatchEndedBroadcast fromUnpacked = (MatchEndedBroadcast)Model.Deserialize(new MemoryStream(unpacked), null, typeof(MatchEndedBroadcast));
+        MatchEndedBroadcast fromPacked = (MatchEndedBroadcast)Wire.Read(packed, typeof(MatchEndedBroadcast));
+        MatchEndedBroadcast fromUnpacked = (MatchEndedBroadcast)Wire.Read(unpacked, typeof(MatchEndedBroadcast));
 
         Assert.Equal(new[] { 5, 6, 150 }, fromPacked.dirty_handlers);
         Assert.Equal(new[] { 5, 6, 150 }, fromUnpacked.dirty_handlers);
