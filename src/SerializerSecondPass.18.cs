@@ -1,315 +1,315 @@
 sealed public partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
-  private static void Write(Belbenix.Communication.FilterFriendsRequest a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FilterFriendsRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FilterFriendsRequest), ((object)a).GetType());
-    if (a.snTypeSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      switch (a.snType) {
-        case Belbenix.Communication.SocialNetworkType.Facebook: ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
-        case Belbenix.Communication.SocialNetworkType.GooglePlus: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
-        case Belbenix.Communication.SocialNetworkType.Remote: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
-        case Belbenix.Communication.SocialNetworkType.GameCenter: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
-        case Belbenix.Communication.SocialNetworkType.Instagram: ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
-        case Belbenix.Communication.SocialNetworkType.Twitter: ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
-        case Belbenix.Communication.SocialNetworkType.Foursquare: ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
-        case Belbenix.Communication.SocialNetworkType.VK: ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
-        case Belbenix.Communication.SocialNetworkType.DigitalChocolate: ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(b, a.snType); break;
+  private static void Write(Belbenix.Communication.FilterFriendsRequest obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FilterFriendsRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FilterFriendsRequest), ((object)obj).GetType());
+    if (obj.snTypeSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      switch (obj.snType) {
+        case Belbenix.Communication.SocialNetworkType.Facebook: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+        case Belbenix.Communication.SocialNetworkType.GooglePlus: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Remote: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+        case Belbenix.Communication.SocialNetworkType.GameCenter: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Instagram: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Twitter: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Foursquare: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
+        case Belbenix.Communication.SocialNetworkType.VK: ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+        case Belbenix.Communication.SocialNetworkType.DigitalChocolate: ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.snType); break;
       }
     }
-    if (a.friendSnIds != null) {
-      for (int i = 0, c = a.friendSnIds.Count; i < c; i++) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.friendSnIds[i]), b);
-        Write(((Belbenix.Communication.SocialNetworkId)a.friendSnIds[i]), b);
-        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.friendSnIds != null) {
+      for (int i = 0, c = obj.friendSnIds.Count; i < c; i++) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.friendSnIds[i]), writer);
+        Write(((Belbenix.Communication.SocialNetworkId)obj.friendSnIds[i]), writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FilterFriendsRequest Read(Belbenix.Communication.FilterFriendsRequest a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FilterFriendsRequest Read(Belbenix.Communication.FilterFriendsRequest obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0)
+    while ((i = reader.ReadFieldHeader()) > 0)
     switch (i) {
       case 1:
-      if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        switch (b.ReadInt32()) {
-          case 0: a.snType = Belbenix.Communication.SocialNetworkType.Facebook; break;
-          case 1: a.snType = Belbenix.Communication.SocialNetworkType.GooglePlus; break;
-          case 2: a.snType = Belbenix.Communication.SocialNetworkType.Remote; break;
-          case 3: a.snType = Belbenix.Communication.SocialNetworkType.GameCenter; break;
-          case 4: a.snType = Belbenix.Communication.SocialNetworkType.Instagram; break;
-          case 5: a.snType = Belbenix.Communication.SocialNetworkType.Twitter; break;
-          case 6: a.snType = Belbenix.Communication.SocialNetworkType.Foursquare; break;
-          case 7: a.snType = Belbenix.Communication.SocialNetworkType.VK; break;
-          case 8: a.snType = Belbenix.Communication.SocialNetworkType.DigitalChocolate; break;
-          default: a.snType = Belbenix.Communication.SocialNetworkType.Facebook; break;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        switch (reader.ReadInt32()) {
+          case 0: obj.snType = Belbenix.Communication.SocialNetworkType.Facebook; break;
+          case 1: obj.snType = Belbenix.Communication.SocialNetworkType.GooglePlus; break;
+          case 2: obj.snType = Belbenix.Communication.SocialNetworkType.Remote; break;
+          case 3: obj.snType = Belbenix.Communication.SocialNetworkType.GameCenter; break;
+          case 4: obj.snType = Belbenix.Communication.SocialNetworkType.Instagram; break;
+          case 5: obj.snType = Belbenix.Communication.SocialNetworkType.Twitter; break;
+          case 6: obj.snType = Belbenix.Communication.SocialNetworkType.Foursquare; break;
+          case 7: obj.snType = Belbenix.Communication.SocialNetworkType.VK; break;
+          case 8: obj.snType = Belbenix.Communication.SocialNetworkType.DigitalChocolate; break;
+          default: obj.snType = Belbenix.Communication.SocialNetworkType.Facebook; break;
         }
-        a.snTypeSpecified = true;
+        obj.snTypeSpecified = true;
         break;
       case 2:
-      if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        System.Collections.Generic.List<Belbenix.Communication.SocialNetworkId> list = a.friendSnIds;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        System.Collections.Generic.List<Belbenix.Communication.SocialNetworkId> list = obj.friendSnIds;
         if (list == null) list = new System.Collections.Generic.List<Belbenix.Communication.SocialNetworkId>();
-        int num = b.FieldNumber;
+        int num = reader.FieldNumber;
         do {
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-        Belbenix.Communication.SocialNetworkId item = Read((Belbenix.Communication.SocialNetworkId)null, b);
-        ProtoBuf.ProtoReader.EndSubItem(token, b);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+        Belbenix.Communication.SocialNetworkId item = Read((Belbenix.Communication.SocialNetworkId)null, reader);
+        ProtoBuf.ProtoReader.EndSubItem(token, reader);
         list.Add(item);
-        } while (b.TryReadFieldHeader(num));
+        } while (reader.TryReadFieldHeader(num));
         break;
       default:
-      if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
         break;
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FilterFriendsResponse a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FilterFriendsResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FilterFriendsResponse), ((object)a).GetType());
-    if (a.friends != null) {
-      for (int i = 0, c = a.friends.Count; i < c; i++) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.friends[i]), b);
-        Write(((Belbenix.Communication.LightFriendInfo)a.friends[i]), b);
-        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+  private static void Write(Belbenix.Communication.FilterFriendsResponse obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FilterFriendsResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FilterFriendsResponse), ((object)obj).GetType());
+    if (obj.friends != null) {
+      for (int i = 0, c = obj.friends.Count; i < c; i++) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.friends[i]), writer);
+        Write(((Belbenix.Communication.LightFriendInfo)obj.friends[i]), writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FilterFriendsResponse Read(Belbenix.Communication.FilterFriendsResponse a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FilterFriendsResponse Read(Belbenix.Communication.FilterFriendsResponse obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0)
+    while ((i = reader.ReadFieldHeader()) > 0)
     switch (i) {
       case 1:
-      if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        System.Collections.Generic.List<Belbenix.Communication.LightFriendInfo> list = a.friends;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        System.Collections.Generic.List<Belbenix.Communication.LightFriendInfo> list = obj.friends;
         if (list == null) list = new System.Collections.Generic.List<Belbenix.Communication.LightFriendInfo>();
-        int num = b.FieldNumber;
+        int num = reader.FieldNumber;
         do {
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-        Belbenix.Communication.LightFriendInfo item = Read((Belbenix.Communication.LightFriendInfo)null, b);
-        ProtoBuf.ProtoReader.EndSubItem(token, b);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+        Belbenix.Communication.LightFriendInfo item = Read((Belbenix.Communication.LightFriendInfo)null, reader);
+        ProtoBuf.ProtoReader.EndSubItem(token, reader);
         list.Add(item);
-        } while (b.TryReadFieldHeader(num));
+        } while (reader.TryReadFieldHeader(num));
         break;
       default:
-      if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
         break;
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FilterFriendsResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FinishLiveMatchTutorialRequest a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FinishLiveMatchTutorialRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishLiveMatchTutorialRequest), ((object)a).GetType());
-    if (a.madeSubstitutionSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(a.madeSubstitution, b);
+  private static void Write(Belbenix.Communication.FinishLiveMatchTutorialRequest obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FinishLiveMatchTutorialRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishLiveMatchTutorialRequest), ((object)obj).GetType());
+    if (obj.madeSubstitutionSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(obj.madeSubstitution, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FinishLiveMatchTutorialRequest Read(Belbenix.Communication.FinishLiveMatchTutorialRequest a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FinishLiveMatchTutorialRequest Read(Belbenix.Communication.FinishLiveMatchTutorialRequest obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0)
+    while ((i = reader.ReadFieldHeader()) > 0)
     switch (i) {
       case 1:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        a.madeSubstitution = b.ReadBoolean();
-        a.madeSubstitutionSpecified = true;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        obj.madeSubstitution = reader.ReadBoolean();
+        obj.madeSubstitutionSpecified = true;
         break;
       default:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
         break;
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FinishLiveMatchTutorialResponse a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FinishLiveMatchTutorialResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishLiveMatchTutorialResponse), ((object)a).GetType());
-    if (a.matchEnded != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.matchEnded), b);
-      Write(((Belbenix.Communication.MatchEnded)a.matchEnded), b);
-      ProtoBuf.ProtoWriter.EndSubItem(token, b);
+  private static void Write(Belbenix.Communication.FinishLiveMatchTutorialResponse obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FinishLiveMatchTutorialResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishLiveMatchTutorialResponse), ((object)obj).GetType());
+    if (obj.matchEnded != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.matchEnded), writer);
+      Write(((Belbenix.Communication.MatchEnded)obj.matchEnded), writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    if (a.header != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.header), b);
-      Write(((Belbenix.Communication.Header)a.header), b);
-      ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.header != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.header), writer);
+      Write(((Belbenix.Communication.Header)obj.header), writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FinishLiveMatchTutorialResponse Read(Belbenix.Communication.FinishLiveMatchTutorialResponse a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FinishLiveMatchTutorialResponse Read(Belbenix.Communication.FinishLiveMatchTutorialResponse obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0)
+    while ((i = reader.ReadFieldHeader()) > 0)
     switch (i) {
       case 1:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        Belbenix.Communication.MatchEnded existingMatchEnded = a.matchEnded;
-        ProtoBuf.SubItemToken matchEndedToken = ProtoBuf.ProtoReader.StartSubItem(b);
-        Belbenix.Communication.MatchEnded matchEnded = Read(existingMatchEnded, b);
-        ProtoBuf.ProtoReader.EndSubItem(matchEndedToken, b);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        Belbenix.Communication.MatchEnded existingMatchEnded = obj.matchEnded;
+        ProtoBuf.SubItemToken matchEndedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+        Belbenix.Communication.MatchEnded matchEnded = Read(existingMatchEnded, reader);
+        ProtoBuf.ProtoReader.EndSubItem(matchEndedToken, reader);
         if(matchEnded != null) {
-            a.matchEnded = matchEnded;
+            obj.matchEnded = matchEnded;
         }
         break;
       case 2:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        Belbenix.Communication.Header existingHeader = a.header;
-        ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoReader.StartSubItem(b);
-        Belbenix.Communication.Header header = Read(existingHeader, b);
-        ProtoBuf.ProtoReader.EndSubItem(headerToken, b);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        Belbenix.Communication.Header existingHeader = obj.header;
+        ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+        Belbenix.Communication.Header header = Read(existingHeader, reader);
+        ProtoBuf.ProtoReader.EndSubItem(headerToken, reader);
         if(header != null) {
-            a.header = header;
+            obj.header = header;
         }
         break;
       default:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
         break;
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FinishLiveMatchTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FinishTutorialRequest a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FinishTutorialRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishTutorialRequest), ((object)a).GetType());
-    if (a.tutorial_idSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.tutorial_id, b);
+  private static void Write(Belbenix.Communication.FinishTutorialRequest obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FinishTutorialRequest)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishTutorialRequest), ((object)obj).GetType());
+    if (obj.tutorial_idSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.tutorial_id, writer);
     }
-    if (a.stageIdSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.stageId, b);
+    if (obj.stageIdSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.stageId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FinishTutorialRequest Read(Belbenix.Communication.FinishTutorialRequest a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FinishTutorialRequest Read(Belbenix.Communication.FinishTutorialRequest obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0)
+    while ((i = reader.ReadFieldHeader()) > 0)
     switch (i) {
       case 1:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        a.tutorial_id = b.ReadInt32();
-        a.tutorial_idSpecified = true;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        obj.tutorial_id = reader.ReadInt32();
+        obj.tutorial_idSpecified = true;
         break;
       case 2:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        a.stageId = b.ReadInt32();
-        a.stageIdSpecified = true;
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        obj.stageId = reader.ReadInt32();
+        obj.stageIdSpecified = true;
         break;
       default:
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-        b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+        reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
         break;
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialRequest(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FinishTutorialResponse a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FinishTutorialResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishTutorialResponse), ((object)a).GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+  private static void Write(Belbenix.Communication.FinishTutorialResponse obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FinishTutorialResponse)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinishTutorialResponse), ((object)obj).GetType());
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
-  private static Belbenix.Communication.FinishTutorialResponse Read(Belbenix.Communication.FinishTutorialResponse a, ProtoBuf.ProtoReader b) {
+  private static Belbenix.Communication.FinishTutorialResponse Read(Belbenix.Communication.FinishTutorialResponse obj, ProtoBuf.ProtoReader reader) {
     int i;
-    while ((i = b.ReadFieldHeader()) > 0) {
-      if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-      b.AppendExtensionData((ProtoBuf.IExtensible)(object)a);
+    while ((i = reader.ReadFieldHeader()) > 0) {
+      if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+      reader.AppendExtensionData((ProtoBuf.IExtensible)(object)obj);
     }
-    if(((object)a)==null) { a = new Belbenix.Communication.FinishTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)a, b); }
-    return a;
+    if(((object)obj)==null) { obj = new Belbenix.Communication.FinishTutorialResponse(); ProtoBuf.ProtoReader.NoteObject((object)obj, reader); }
+    return obj;
   }
-  private static void Write(Belbenix.Communication.FriendInfo a, ProtoBuf.ProtoWriter b) {
-    if (object.ReferenceEquals(((object)a).GetType(), typeof(Belbenix.Communication.FriendInfo)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FriendInfo), ((object)a).GetType());
-    if (a.fb_idSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.fb_id, b);
+  private static void Write(Belbenix.Communication.FriendInfo obj, ProtoBuf.ProtoWriter writer) {
+    if (object.ReferenceEquals(((object)obj).GetType(), typeof(Belbenix.Communication.FriendInfo)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FriendInfo), ((object)obj).GetType());
+    if (obj.fb_idSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.fb_id, writer);
     }
-    if (a.club_idSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.club_id, b);
+    if (obj.club_idSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.club_id, writer);
     }
-    if (a.club_nameSpecified && a.club_name != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-      ProtoBuf.ProtoWriter.WriteString(a.club_name, b);
+    if (obj.club_nameSpecified && obj.club_name != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+      ProtoBuf.ProtoWriter.WriteString(obj.club_name, writer);
     }
-    if (a.levelSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.level, b);
+    if (obj.levelSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
     }
-    if (a.fansSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.fans, b);
+    if (obj.fansSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.fans, writer);
     }
-    if (a.emblem != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.emblem), b);
-      Write(((Belbenix.Communication.Emblem)a.emblem), b);
-      ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.emblem != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.emblem), writer);
+      Write(((Belbenix.Communication.Emblem)obj.emblem), writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    if (a.is_my_clubSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteBoolean(a.is_my_club, b);
+    if (obj.is_my_clubSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteBoolean(obj.is_my_club, writer);
     }
-    if (a.user_idSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.user_id, b);
+    if (obj.user_idSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.user_id, writer);
     }
-    if (a.moneySpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.money, b);
+    if (obj.moneySpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.money, writer);
     }
-    if (a.nationalitySpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.nationality, b);
+    if (obj.nationalitySpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.nationality, writer);
     }
-    if (a.typeSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.type, b);
+    if (obj.typeSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
     }
-    if (a.foundedSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.founded, b);
+    if (obj.foundedSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.founded, writer);
     }
-    if (a.ghost_user_info != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, b);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.ghost_user_info), b);
-      Write(((Belbenix.Communication.GhostUserInfo)a.ghost_user_info), b);
-      ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.ghost_user_info != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.ghost_user_info), writer);
+      Write(((Belbenix.Communication.GhostUserInfo)obj.ghost_user_info), writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    if (a.inactive_daysSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.inactive_days, b);
+    if (obj.inactive_daysSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.inactive_days, writer);
     }
-    if (a.referral_progress != null) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, b);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.referral_progress), b);
-      Write(((Belbenix.Communication.ReferralAchievementProgress)a.referral_progress), b);
-      ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.referral_progress != null) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.referral_progress), writer);
+      Write(((Belbenix.Communication.ReferralAchievementProgress)obj.referral_progress), writer);
+      ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    if (a.club_valueSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.club_value, b);
+    if (obj.club_valueSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.club_value, writer);
     }
-    if (a.club_levelSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt32(a.club_level, b);
+    if (obj.club_levelSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt32(obj.club_level, writer);
     }
-    if (a.snIds != null) {
-      for (int i = 0, c = a.snIds.Count; i < c; i++) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, b);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)a.snIds[i]), b);
-        Write(((Belbenix.Communication.SocialNetworkIdentityCard)a.snIds[i]), b);
-        ProtoBuf.ProtoWriter.EndSubItem(token, b);
+    if (obj.snIds != null) {
+      for (int i = 0, c = obj.snIds.Count; i < c; i++) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.snIds[i]), writer);
+        Write(((Belbenix.Communication.SocialNetworkIdentityCard)obj.snIds[i]), writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    if (a.moneyLongSpecified) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, b);
-      ProtoBuf.ProtoWriter.WriteInt64(a.moneyLong, b);
+    if (obj.moneyLongSpecified) {
+      ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+      ProtoBuf.ProtoWriter.WriteInt64(obj.moneyLong, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
   }
 }
