@@ -107,7 +107,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Encodes the latest-bid request: auction_type as field 1 and player_id as field 2, each a
 	/// varint written only when its Specified flag is set.
 	/// </summary>
-	private static void Write(GetLatestBidRequest obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetLatestBidRequest obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		// Only the exact class is accepted; a derived instance makes ThrowUnexpectedSubtype fail
@@ -118,18 +118,18 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 			int value_auction_type = obj.auction_type;
 			// The header for field 1 with varint wire type is the byte 08, and field 2 below gives
 			// 10, so player_id 300 encodes as 10 AC 02.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteInt32(value_auction_type, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(value_auction_type, dest);
 		}
 		if(obj.player_idSpecified)
 		{
 			long value_player_id = obj.player_id;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteInt64(value_player_id, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(value_player_id, dest);
 		}
 		// Extension data collected by Read is written after the known fields, so unknown fields
 		// from an earlier decode go out on the wire again.
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Decodes the latest-bid request; if a scalar field appears twice, the later value overwrites
@@ -168,20 +168,20 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Encodes latest_bid as field 1, a nested AuctionBroadcast; a null reference writes nothing,
 	/// so absence is shown only by omission.
 	/// </summary>
-	private static void Write(GetLatestBidResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetLatestBidResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetLatestBidResponse)) ThrowUnexpectedSubtype(typeof(GetLatestBidResponse), type);
 		AuctionBroadcast value_latest_bid;
 		if((value_latest_bid = obj.latest_bid) != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
 			// StartSubItem opens the length-prefixed block before the nested Write runs, and
 			// EndSubItem closes it once the nested byte count is known; the nested Write must run
 			// between the two.
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_latest_bid, source); Write(value_latest_bid, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_latest_bid, dest); Write(value_latest_bid, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static GetLatestBidResponse Read(GetLatestBidResponse obj, ProtoBuf.ProtoReader source)
 	{
@@ -212,7 +212,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Encodes auctioned_player_ids as field 1 in unpacked form, with one varint header per id; a
 	/// null or empty list writes nothing.
 	/// </summary>
-	private static void Write(GetMyAuctionedPlayersRequest obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetMyAuctionedPlayersRequest obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetMyAuctionedPlayersRequest)) ThrowUnexpectedSubtype(typeof(GetMyAuctionedPlayersRequest), type);
@@ -220,10 +220,10 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 		if((value_auctioned_player_ids = obj.auctioned_player_ids) != null) for(int i = 0, count = value_auctioned_player_ids.Count; i < count; i++)
 		{
 			long value_auctioned_player_id = value_auctioned_player_ids[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteInt64(value_auctioned_player_id, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(value_auctioned_player_id, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static GetMyAuctionedPlayersRequest Read(GetMyAuctionedPlayersRequest obj, ProtoBuf.ProtoReader source)
 	{
@@ -263,7 +263,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Writes each PlayerFullData in auctioned_players as its own field-1 sub-item, in list order.
 	/// </summary>
-	private static void Write(GetMyAuctionedPlayersResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetMyAuctionedPlayersResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetMyAuctionedPlayersResponse)) ThrowUnexpectedSubtype(typeof(GetMyAuctionedPlayersResponse), type);
@@ -271,10 +271,10 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 		if((value_auctioned_players = obj.auctioned_players) != null) for(int i = 0, count = value_auctioned_players.Count; i < count; i++)
 		{
 			PlayerFullData value_auctioned_player = value_auctioned_players[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_auctioned_player, source); Write(value_auctioned_player, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_auctioned_player, dest); Write(value_auctioned_player, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Each field-1 entry is read with a null target, so every entry becomes a fresh PlayerFullData
@@ -308,11 +308,11 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// The bidding request declares no fields, so only the exact-type check and any extension data
 	/// remain; an empty request encodes as zero bytes.
 	/// </summary>
-	private static void Write(GetMyBiddingRequest obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetMyBiddingRequest obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetMyBiddingRequest)) ThrowUnexpectedSubtype(typeof(GetMyBiddingRequest), type);
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Every field number lands in the default case, so all incoming data is kept as extension
@@ -335,7 +335,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Same layout as the auctioned-players response: each bid-on player is written as a field-1
 	/// sub-item.
 	/// </summary>
-	private static void Write(GetMyBiddingResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetMyBiddingResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetMyBiddingResponse)) ThrowUnexpectedSubtype(typeof(GetMyBiddingResponse), type);
@@ -343,10 +343,10 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 		if((value_auctioned_players = obj.auctioned_players) != null) for(int i = 0, count = value_auctioned_players.Count; i < count; i++)
 		{
 			PlayerFullData value_auctioned_player = value_auctioned_players[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_auctioned_player, source); Write(value_auctioned_player, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_auctioned_player, dest); Write(value_auctioned_player, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Mirrors the auctioned-players reader: runs of field 1 become fresh PlayerFullData entries.
@@ -379,17 +379,17 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Encodes page_index as field 1 only when page_indexSpecified is set; without the flag the
 	/// request carries no page number, even if page_index holds a value.
 	/// </summary>
-	private static void Write(GetNegotiationsPageRequest obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetNegotiationsPageRequest obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetNegotiationsPageRequest)) ThrowUnexpectedSubtype(typeof(GetNegotiationsPageRequest), type);
 		if(obj.page_indexSpecified)
 		{
 			int value_page_index = obj.page_index;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteInt32(value_page_index, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(value_page_index, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static GetNegotiationsPageRequest Read(GetNegotiationsPageRequest obj, ProtoBuf.ProtoReader source)
 	{
@@ -417,31 +417,31 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// apart on the wire only by their field numbers. For example, one negotiation player and two
 	/// recommended players give headers 12, 1A, 1A, each followed by a length and the player bytes.
 	/// </summary>
-	private static void Write(GetNegotiationsPageResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetNegotiationsPageResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetNegotiationsPageResponse)) ThrowUnexpectedSubtype(typeof(GetNegotiationsPageResponse), type);
 		if(obj.pages_count_leftSpecified)
 		{
 			int value_pages_count_left = obj.pages_count_left;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, source);
-			ProtoBuf.ProtoWriter.WriteInt32(value_pages_count_left, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(value_pages_count_left, dest);
 		}
 		List<PlayerFullData> value_negotiation_players;
 		if((value_negotiation_players = obj.negotiation_players) != null) for(int i = 0, count = value_negotiation_players.Count; i < count; i++)
 		{
 			PlayerFullData value_negotiation_player = value_negotiation_players[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_negotiation_player, source); Write(value_negotiation_player, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_negotiation_player, dest); Write(value_negotiation_player, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
 		List<PlayerFullData> value_recommended_players;
 		if((value_recommended_players = obj.recommended_players) != null) for(int i = 0, count = value_recommended_players.Count; i < count; i++)
 		{
 			PlayerFullData value_recommended_player = value_recommended_players[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_recommended_player, source); Write(value_recommended_player, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_recommended_player, dest); Write(value_recommended_player, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Cases 2 and 3 share field because each drains only its own run; interleaved runs such as 2,
@@ -494,17 +494,17 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Encodes the tutorial opponent as a field-1 FriendInfo sub-item, and only when it is not
 	/// null.
 	/// </summary>
-	private static void Write(GetOpponentForTutorialResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetOpponentForTutorialResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetOpponentForTutorialResponse)) ThrowUnexpectedSubtype(typeof(GetOpponentForTutorialResponse), type);
 		FriendInfo value_opponent;
 		if((value_opponent = obj.opponent) != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_opponent, source); Write(value_opponent, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_opponent, dest); Write(value_opponent, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static GetOpponentForTutorialResponse Read(GetOpponentForTutorialResponse obj, ProtoBuf.ProtoReader source)
 	{
@@ -531,11 +531,11 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// This request declares no fields, so only the type check and the extension data are written.
 	/// </summary>
-	private static void Write(GetPreferedHourSlotsRequest obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetPreferedHourSlotsRequest obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetPreferedHourSlotsRequest)) ThrowUnexpectedSubtype(typeof(GetPreferedHourSlotsRequest), type);
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// With no known fields, every field read here is kept as extension data.
@@ -557,7 +557,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 	/// Writes each hour slot as a field-1 sub-item in list order; a null slots list leaves the
 	/// message empty apart from extension data.
 	/// </summary>
-	private static void Write(GetPreferedHourSlotsResponse obj, ProtoBuf.ProtoWriter source)
+	private static void Write(GetPreferedHourSlotsResponse obj, ProtoBuf.ProtoWriter dest)
 	{
 		Type type;
 		if((type = obj.GetType()) != typeof(GetPreferedHourSlotsResponse)) ThrowUnexpectedSubtype(typeof(GetPreferedHourSlotsResponse), type);
@@ -565,9 +565,9 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
 		if((value_slots = obj.slots) != null) for(int i = 0, count = value_slots.Count; i < count; i++)
 		{
 			PreferedHourSlot value_slot = value_slots[i];
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, source);
-			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_slot, source); Write(value_slot, source); ProtoBuf.ProtoWriter.EndSubItem(tmp, source);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+			var tmp = ProtoBuf.ProtoWriter.StartSubItem(value_slot, dest); Write(value_slot, dest); ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(obj, source);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
