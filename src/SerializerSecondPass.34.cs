@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public sealed partial class SerializerSecondPass : TypeModel
 {
-    private static Belbenix.Communication.MatchPreviewClubInfo Read(Belbenix.Communication.MatchPreviewClubInfo object_from_pool, ProtoReader reader)
+    private static Belbenix.Communication.MatchPreviewClubInfo Read(Belbenix.Communication.MatchPreviewClubInfo object_to_fill, ProtoReader reader)
     {
         int tag;
         while ((tag = reader.ReadFieldHeader()) > 0)
@@ -14,118 +14,118 @@ public sealed partial class SerializerSecondPass : TypeModel
             {
               case 1:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var club_id = reader.ReadInt64();
-                    object_from_pool.clubId = club_id;
-                    object_from_pool.clubIdSpecified = true;
+                    object_to_fill.clubId = club_id;
+                    object_to_fill.clubIdSpecified = true;
                     continue;
                 }
               case 2:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     string club_name = reader.ReadString();
                     if (club_name != null)
                     {
-                        object_from_pool.clubName = club_name;
+                        object_to_fill.clubName = club_name;
                     }
-                    object_from_pool.clubNameSpecified = true;
+                    object_to_fill.clubNameSpecified = true;
                     continue;
                 }
               case 3:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.Emblem emblem = object_from_pool.emblem;
+                    Belbenix.Communication.Emblem emblem = object_to_fill.emblem;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var emblem1 = Read(emblem, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.Emblem emblem2 = emblem1;
                     if (emblem2 != null)
                     {
-                        object_from_pool.emblem = emblem2;
+                        object_to_fill.emblem = emblem2;
                     }
                     continue;
                 }
               case 4:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.Jersey jersey = object_from_pool.jerseyHome;
+                    Belbenix.Communication.Jersey jersey = object_to_fill.jerseyHome;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var jersey1 = Read(jersey, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.Jersey jersey2 = jersey1;
                     if (jersey2 != null)
                     {
-                        object_from_pool.jerseyHome = jersey2;
+                        object_to_fill.jerseyHome = jersey2;
                     }
                     continue;
                 }
               case 5:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.Jersey jersey = object_from_pool.jerseyAway;
+                    Belbenix.Communication.Jersey jersey = object_to_fill.jerseyAway;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var jersey1 = Read(jersey, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.Jersey jersey2 = jersey1;
                     if (jersey2 != null)
                     {
-                        object_from_pool.jerseyAway = jersey2;
+                        object_to_fill.jerseyAway = jersey2;
                     }
                     continue;
                 }
               case 6:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.TeamQuality team_quality = object_from_pool.teamQuality;
+                    Belbenix.Communication.TeamQuality team_quality = object_to_fill.teamQuality;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var team_quality1 = Read(team_quality, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.TeamQuality team_quality2 = team_quality1;
                     if (team_quality2 != null)
                     {
-                        object_from_pool.teamQuality = team_quality2;
+                        object_to_fill.teamQuality = team_quality2;
                     }
                     continue;
                 }
               case 7:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    var tmp = object_from_pool.form;
+                    var tmp = object_to_fill.form;
                     if (tmp == null)
                     {
                         tmp = new List<System.Int32>();
@@ -154,13 +154,13 @@ public sealed partial class SerializerSecondPass : TypeModel
                 }
               case 8:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    var tmp = object_from_pool.lineup;
+                    var tmp = object_to_fill.lineup;
                     if (tmp == null)
                     {
                         tmp = new List<Belbenix.Communication.PlayerOnPitch>();
@@ -179,171 +179,171 @@ public sealed partial class SerializerSecondPass : TypeModel
                 }
               case 9:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var login_id = reader.ReadInt64();
-                    object_from_pool.loginId = login_id;
-                    object_from_pool.loginIdSpecified = true;
+                    object_to_fill.loginId = login_id;
+                    object_to_fill.loginIdSpecified = true;
                     continue;
                 }
               case 10:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     string manager_name = reader.ReadString();
                     if (manager_name != null)
                     {
-                        object_from_pool.managerName = manager_name;
+                        object_to_fill.managerName = manager_name;
                     }
-                    object_from_pool.managerNameSpecified = true;
+                    object_to_fill.managerNameSpecified = true;
                     continue;
                 }
               case 11:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var manager_level = reader.ReadInt32();
-                    object_from_pool.managerLevel = manager_level;
-                    object_from_pool.managerLevelSpecified = true;
+                    object_to_fill.managerLevel = manager_level;
+                    object_to_fill.managerLevelSpecified = true;
                     continue;
                 }
               case 12:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var manager_nationality_id = reader.ReadInt32();
-                    object_from_pool.managerNationalityId = manager_nationality_id;
-                    object_from_pool.managerNationalityIdSpecified = true;
+                    object_to_fill.managerNationalityId = manager_nationality_id;
+                    object_to_fill.managerNationalityIdSpecified = true;
                     continue;
                 }
               case 13:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var goals_scored_per_match = reader.ReadDouble();
-                    object_from_pool.goalsScoredPerMatch = goals_scored_per_match;
-                    object_from_pool.goalsScoredPerMatchSpecified = true;
+                    object_to_fill.goalsScoredPerMatch = goals_scored_per_match;
+                    object_to_fill.goalsScoredPerMatchSpecified = true;
                     continue;
                 }
               case 14:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var goals_conceded_per_match = reader.ReadDouble();
-                    object_from_pool.goalsConcededPerMatch = goals_conceded_per_match;
-                    object_from_pool.goalsConcededPerMatchSpecified = true;
+                    object_to_fill.goalsConcededPerMatch = goals_conceded_per_match;
+                    object_to_fill.goalsConcededPerMatchSpecified = true;
                     continue;
                 }
               case 15:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_from_pool.starPlayer;
+                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_to_fill.starPlayer;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_preview_player_info1 = Read(match_preview_player_info, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info2 = match_preview_player_info1;
                     if (match_preview_player_info2 != null)
                     {
-                        object_from_pool.starPlayer = match_preview_player_info2;
+                        object_to_fill.starPlayer = match_preview_player_info2;
                     }
                     continue;
                 }
               case 16:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_from_pool.bestStriker;
+                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_to_fill.bestStriker;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_preview_player_info1 = Read(match_preview_player_info, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info2 = match_preview_player_info1;
                     if (match_preview_player_info2 != null)
                     {
-                        object_from_pool.bestStriker = match_preview_player_info2;
+                        object_to_fill.bestStriker = match_preview_player_info2;
                     }
                     continue;
                 }
               case 17:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
-                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_from_pool.topRatedPlayer;
+                    Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = object_to_fill.topRatedPlayer;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_preview_player_info1 = Read(match_preview_player_info, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info2 = match_preview_player_info1;
                     if (match_preview_player_info2 != null)
                     {
-                        object_from_pool.topRatedPlayer = match_preview_player_info2;
+                        object_to_fill.topRatedPlayer = match_preview_player_info2;
                     }
                     continue;
                 }
               case 18:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                         ProtoReader.NoteObject(preview_club_info, reader);
-                        object_from_pool = preview_club_info;
+                        object_to_fill = preview_club_info;
                     }
                     var club_level = reader.ReadInt32();
-                    object_from_pool.clubLevel = club_level;
-                    object_from_pool.clubLevelSpecified = true;
+                    object_to_fill.clubLevel = club_level;
+                    object_to_fill.clubLevelSpecified = true;
                     continue;
                 }
             }
-            if (object_from_pool == null)
+            if (object_to_fill == null)
             {
                 Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
                 ProtoReader.NoteObject(preview_club_info, reader);
-                object_from_pool = preview_club_info;
+                object_to_fill = preview_club_info;
             }
-            reader.AppendExtensionData(object_from_pool);
+            reader.AppendExtensionData(object_to_fill);
         }
-        if (object_from_pool == null)
+        if (object_to_fill == null)
         {
             Belbenix.Communication.MatchPreviewClubInfo preview_club_info = new Belbenix.Communication.MatchPreviewClubInfo();
             ProtoReader.NoteObject(preview_club_info, reader);
-            object_from_pool = preview_club_info;
+            object_to_fill = preview_club_info;
         }
-        return object_from_pool;
+        return object_to_fill;
     }
 
     private static void Write(Belbenix.Communication.MatchPreviewPlayerInfo object_to_write, ProtoWriter writer)
@@ -371,7 +371,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         ProtoWriter.AppendExtensionData(object_to_write, writer);
     }
 
-    private static Belbenix.Communication.MatchPreviewPlayerInfo Read(Belbenix.Communication.MatchPreviewPlayerInfo object_from_pool, ProtoReader reader)
+    private static Belbenix.Communication.MatchPreviewPlayerInfo Read(Belbenix.Communication.MatchPreviewPlayerInfo object_to_fill, ProtoReader reader)
     {
         int tag;
         while ((tag = reader.ReadFieldHeader()) > 0)
@@ -380,52 +380,52 @@ public sealed partial class SerializerSecondPass : TypeModel
             {
               case 1:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = new Belbenix.Communication.MatchPreviewPlayerInfo();
                         ProtoReader.NoteObject(match_preview_player_info, reader);
-                        object_from_pool = match_preview_player_info;
+                        object_to_fill = match_preview_player_info;
                     }
-                    Belbenix.Communication.PlayerFullData player = object_from_pool.player;
+                    Belbenix.Communication.PlayerFullData player = object_to_fill.player;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var player_full_data = Read(player, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.PlayerFullData player_full_data1 = player_full_data;
                     if (player_full_data1 != null)
                     {
-                        object_from_pool.player = player_full_data1;
+                        object_to_fill.player = player_full_data1;
                     }
                     continue;
                 }
               case 2:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = new Belbenix.Communication.MatchPreviewPlayerInfo();
                         ProtoReader.NoteObject(match_preview_player_info, reader);
-                        object_from_pool = match_preview_player_info;
+                        object_to_fill = match_preview_player_info;
                     }
                     var additional_data = reader.ReadDouble();
-                    object_from_pool.additionalData = additional_data;
-                    object_from_pool.additionalDataSpecified = true;
+                    object_to_fill.additionalData = additional_data;
+                    object_to_fill.additionalDataSpecified = true;
                     continue;
                 }
             }
-            if (object_from_pool == null)
+            if (object_to_fill == null)
             {
                 Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = new Belbenix.Communication.MatchPreviewPlayerInfo();
                 ProtoReader.NoteObject(match_preview_player_info, reader);
-                object_from_pool = match_preview_player_info;
+                object_to_fill = match_preview_player_info;
             }
-            reader.AppendExtensionData(object_from_pool);
+            reader.AppendExtensionData(object_to_fill);
         }
-        if (object_from_pool == null)
+        if (object_to_fill == null)
         {
             Belbenix.Communication.MatchPreviewPlayerInfo match_preview_player_info = new Belbenix.Communication.MatchPreviewPlayerInfo();
             ProtoReader.NoteObject(match_preview_player_info, reader);
-            object_from_pool = match_preview_player_info;
+            object_to_fill = match_preview_player_info;
         }
-        return object_from_pool;
+        return object_to_fill;
     }
 
     private static void Write(Belbenix.Communication.MatchPreviewRequest object_to_write, ProtoWriter writer)
@@ -461,7 +461,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         ProtoWriter.AppendExtensionData(object_to_write, writer);
     }
 
-    private static Belbenix.Communication.MatchPreviewRequest Read(Belbenix.Communication.MatchPreviewRequest object_from_pool, ProtoReader reader)
+    private static Belbenix.Communication.MatchPreviewRequest Read(Belbenix.Communication.MatchPreviewRequest object_to_fill, ProtoReader reader)
     {
         int tag;
         while ((tag = reader.ReadFieldHeader()) > 0)
@@ -470,72 +470,72 @@ public sealed partial class SerializerSecondPass : TypeModel
             {
               case 1:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
                         ProtoReader.NoteObject(match_preview_request, reader);
-                        object_from_pool = match_preview_request;
+                        object_to_fill = match_preview_request;
                     }
                     var match_id = reader.ReadInt64();
-                    object_from_pool.matchId = match_id;
-                    object_from_pool.matchIdSpecified = true;
+                    object_to_fill.matchId = match_id;
+                    object_to_fill.matchIdSpecified = true;
                     continue;
                 }
               case 20:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
                         ProtoReader.NoteObject(match_preview_request, reader);
-                        object_from_pool = match_preview_request;
+                        object_to_fill = match_preview_request;
                     }
                     var user_customized_language_id = reader.ReadInt32();
-                    object_from_pool.userCustomizedLanguageId = user_customized_language_id;
-                    object_from_pool.userCustomizedLanguageIdSpecified = true;
+                    object_to_fill.userCustomizedLanguageId = user_customized_language_id;
+                    object_to_fill.userCustomizedLanguageIdSpecified = true;
                     continue;
                 }
               case 21:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
                         ProtoReader.NoteObject(match_preview_request, reader);
-                        object_from_pool = match_preview_request;
+                        object_to_fill = match_preview_request;
                     }
                     var user_login_id = reader.ReadInt64();
-                    object_from_pool.userLoginId = user_login_id;
-                    object_from_pool.userLoginIdSpecified = true;
+                    object_to_fill.userLoginId = user_login_id;
+                    object_to_fill.userLoginIdSpecified = true;
                     continue;
                 }
               case 22:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
                         ProtoReader.NoteObject(match_preview_request, reader);
-                        object_from_pool = match_preview_request;
+                        object_to_fill = match_preview_request;
                     }
                     var user_gameworld_id = reader.ReadInt32();
-                    object_from_pool.userGameworldId = user_gameworld_id;
-                    object_from_pool.userGameworldIdSpecified = true;
+                    object_to_fill.userGameworldId = user_gameworld_id;
+                    object_to_fill.userGameworldIdSpecified = true;
                     continue;
                 }
             }
-            if (object_from_pool == null)
+            if (object_to_fill == null)
             {
                 Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
                 ProtoReader.NoteObject(match_preview_request, reader);
-                object_from_pool = match_preview_request;
+                object_to_fill = match_preview_request;
             }
-            reader.AppendExtensionData(object_from_pool);
+            reader.AppendExtensionData(object_to_fill);
         }
-        if (object_from_pool == null)
+        if (object_to_fill == null)
         {
             Belbenix.Communication.MatchPreviewRequest match_preview_request = new Belbenix.Communication.MatchPreviewRequest();
             ProtoReader.NoteObject(match_preview_request, reader);
-            object_from_pool = match_preview_request;
+            object_to_fill = match_preview_request;
         }
-        return object_from_pool;
+        return object_to_fill;
     }
 
     private static void Write(Belbenix.Communication.MatchPreviewResponse object_to_write, ProtoWriter writer)
@@ -624,7 +624,7 @@ public sealed partial class SerializerSecondPass : TypeModel
         ProtoWriter.AppendExtensionData(object_to_write, writer);
     }
 
-    private static Belbenix.Communication.MatchPreviewResponse Read(Belbenix.Communication.MatchPreviewResponse object_from_pool, ProtoReader reader)
+    private static Belbenix.Communication.MatchPreviewResponse Read(Belbenix.Communication.MatchPreviewResponse object_to_fill, ProtoReader reader)
     {
         int tag;
         while ((tag = reader.ReadFieldHeader()) > 0)
@@ -633,37 +633,37 @@ public sealed partial class SerializerSecondPass : TypeModel
             {
               case 1:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
                     var status = reader.ReadInt32();
-                    object_from_pool.status = status;
-                    object_from_pool.statusSpecified = true;
+                    object_to_fill.status = status;
+                    object_to_fill.statusSpecified = true;
                     continue;
                 }
               case 2:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
                     var time = reader.ReadInt64();
-                    object_from_pool.time = time;
-                    object_from_pool.timeSpecified = true;
+                    object_to_fill.time = time;
+                    object_to_fill.timeSpecified = true;
                     continue;
                 }
               case 3:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
                     var competition_type_value = reader.ReadInt32();
                     Belbenix.Communication.CompetitionType competition_type;
@@ -697,83 +697,83 @@ public sealed partial class SerializerSecondPass : TypeModel
                         competition_type = Belbenix.Communication.CompetitionType.NATIONAL_SUPER_CUP;
                         break;
                     }
-                    object_from_pool.competitionType = competition_type;
-                    object_from_pool.competitionTypeSpecified = true;
+                    object_to_fill.competitionType = competition_type;
+                    object_to_fill.competitionTypeSpecified = true;
                     continue;
                 }
               case 4:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
-                    Belbenix.Communication.MatchPreviewClubInfo home_club_info = object_from_pool.homeClubInfo;
+                    Belbenix.Communication.MatchPreviewClubInfo home_club_info = object_to_fill.homeClubInfo;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_preview_club_info = Read(home_club_info, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchPreviewClubInfo match_preview_club_info1 = match_preview_club_info;
                     if (match_preview_club_info1 != null)
                     {
-                        object_from_pool.homeClubInfo = match_preview_club_info1;
+                        object_to_fill.homeClubInfo = match_preview_club_info1;
                     }
                     continue;
                 }
               case 5:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
-                    Belbenix.Communication.MatchPreviewClubInfo away_club_info = object_from_pool.awayClubInfo;
+                    Belbenix.Communication.MatchPreviewClubInfo away_club_info = object_to_fill.awayClubInfo;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_preview_club_info = Read(away_club_info, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchPreviewClubInfo match_preview_club_info1 = match_preview_club_info;
                     if (match_preview_club_info1 != null)
                     {
-                        object_from_pool.awayClubInfo = match_preview_club_info1;
+                        object_to_fill.awayClubInfo = match_preview_club_info1;
                     }
                     continue;
                 }
               case 6:
                 {
-                    if (object_from_pool == null)
+                    if (object_to_fill == null)
                     {
                         Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                         ProtoReader.NoteObject(match_preview_response, reader);
-                        object_from_pool = match_preview_response;
+                        object_to_fill = match_preview_response;
                     }
-                    Belbenix.Communication.MatchResult aggregate_result = object_from_pool.aggregateResult;
+                    Belbenix.Communication.MatchResult aggregate_result = object_to_fill.aggregateResult;
                     SubItemToken subToken = ProtoReader.StartSubItem(reader);
                     var match_result = Read(aggregate_result, reader);
                     ProtoReader.EndSubItem(subToken, reader);
                     Belbenix.Communication.MatchResult match_result1 = match_result;
                     if (match_result1 != null)
                     {
-                        object_from_pool.aggregateResult = match_result1;
+                        object_to_fill.aggregateResult = match_result1;
                     }
                     continue;
                 }
             }
-            if (object_from_pool == null)
+            if (object_to_fill == null)
             {
                 Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
                 ProtoReader.NoteObject(match_preview_response, reader);
-                object_from_pool = match_preview_response;
+                object_to_fill = match_preview_response;
             }
-            reader.AppendExtensionData(object_from_pool);
+            reader.AppendExtensionData(object_to_fill);
         }
-        if (object_from_pool == null)
+        if (object_to_fill == null)
         {
             Belbenix.Communication.MatchPreviewResponse match_preview_response = new Belbenix.Communication.MatchPreviewResponse();
             ProtoReader.NoteObject(match_preview_response, reader);
-            object_from_pool = match_preview_response;
+            object_to_fill = match_preview_response;
         }
-        return object_from_pool;
+        return object_to_fill;
     }
 
     private static void Write(Belbenix.Communication.MatchReportFeedbackMessage object_to_write, ProtoWriter writer)
