@@ -4,9 +4,9 @@ using ProtoBuf.Meta;
 
 public sealed partial class SerializerSecondPass : TypeModel
 {
-protected override object Deserialize(int __key, object value, ProtoReader source)
+protected override object Deserialize(int key, object value, ProtoReader source)
 {
-switch(__key)
+switch(key)
 {
 case 0:
 return Read((Belbenix.Communication.AcceptedOfferBroadcast)value, source);
