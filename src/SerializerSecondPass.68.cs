@@ -5,12 +5,12 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.moneySpecified) {
             int money = item.money;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(money, dest);
         }
         if (item.moneyLongSpecified) {
             long moneyLong = item.moneyLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(moneyLong, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -62,7 +62,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.tokensSpecified) {
             int tokens = item.tokens;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tokens, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -104,17 +104,17 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.daySpecified) {
             int day = item.day;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(day, dest);
         }
         if (item.seasonSpecified) {
             int season = item.season;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(season, dest);
         }
         if (item.total_days_per_seasonSpecified) {
             int totalDaysPerSeason = item.total_days_per_season;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(totalDaysPerSeason, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -177,37 +177,37 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.timeSpecified) {
             long time = item.time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(time, dest);
         }
         if (item.competition_typeSpecified) {
             int competitionType = item.competition_type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(competitionType, dest);
         }
         if (item.match_idSpecified) {
             long matchId = item.match_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(matchId, dest);
         }
         if (item.can_be_deletedSpecified) {
             bool canBeDeleted = item.can_be_deleted;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(canBeDeleted, dest);
         }
         if (item.can_be_rescheduledSpecified) {
             bool canBeRescheduled = item.can_be_rescheduled;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(canBeRescheduled, dest);
         }
         if (item.home_club_idSpecified) {
             long homeClubId = item.home_club_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(homeClubId, dest);
         }
         Belbenix.Communication.Emblem homeEmblem = item.home_emblem;
         if (homeEmblem != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken homeEmblemToken = ProtoBuf.ProtoWriter.StartSubItem((object)homeEmblem, dest);
             Write(homeEmblem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(homeEmblemToken, dest);
@@ -215,18 +215,18 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         if (item.home_nameSpecified) {
             string homeName = item.home_name;
             if (homeName != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)2, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(homeName, dest);
             }
         }
         if (item.away_club_idSpecified) {
             long awayClubId = item.away_club_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(awayClubId, dest);
         }
         Belbenix.Communication.Emblem awayEmblem = item.away_emblem;
         if (awayEmblem != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)2, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken awayEmblemToken = ProtoBuf.ProtoWriter.StartSubItem((object)awayEmblem, dest);
             Write(awayEmblem, dest);
             ProtoBuf.ProtoWriter.EndSubItem(awayEmblemToken, dest);
@@ -234,25 +234,25 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         if (item.away_nameSpecified) {
             string awayName = item.away_name;
             if (awayName != null) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType)2, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(awayName, dest);
             }
         }
         if (item.remote_match_idSpecified) {
             long remoteMatchId = item.remote_match_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(remoteMatchId, dest);
         }
         Belbenix.Communication.Jersey homeJersey = item.home_jersey;
         if (homeJersey != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, (ProtoBuf.WireType)2, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken homeJerseyToken = ProtoBuf.ProtoWriter.StartSubItem((object)homeJersey, dest);
             Write(homeJersey, dest);
             ProtoBuf.ProtoWriter.EndSubItem(homeJerseyToken, dest);
         }
         Belbenix.Communication.Jersey awayJersey = item.away_jersey;
         if (awayJersey != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, (ProtoBuf.WireType)2, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken awayJerseyToken = ProtoBuf.ProtoWriter.StartSubItem((object)awayJersey, dest);
             Write(awayJersey, dest);
             ProtoBuf.ProtoWriter.EndSubItem(awayJerseyToken, dest);
@@ -451,27 +451,27 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.ground_unit_idSpecified) {
             int groundUnitId = item.ground_unit_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(groundUnitId, dest);
         }
         if (item.ground_unit_typeSpecified) {
             int groundUnitType = item.ground_unit_type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(groundUnitType, dest);
         }
         if (item.ground_unit_levelSpecified) {
             int groundUnitLevel = item.ground_unit_level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(groundUnitLevel, dest);
         }
         if (item.ground_unit_time_totalSpecified) {
             int groundUnitTimeTotal = item.ground_unit_time_total;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(groundUnitTimeTotal, dest);
         }
         if (item.ground_unit_time_completedSpecified) {
             int groundUnitTimeCompleted = item.ground_unit_time_completed;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(groundUnitTimeCompleted, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -554,7 +554,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.restsSpecified) {
             int rests = item.rests;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(rests, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -596,7 +596,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.treatmentsSpecified) {
             int treatments = item.treatments;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(treatments, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
@@ -638,7 +638,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
         }
         if (item.morale_boostersSpecified) {
             int moraleBoosters = item.morale_boosters;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(moraleBoosters, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)item, dest);
