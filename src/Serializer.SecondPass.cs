@@ -142,7 +142,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                     ((obj)).player_id = (global::System.Int64)(reader.ReadInt64());
                     // Setting the flag is what makes Write emit this field again. A stored value
                     // of 0 is still marked as present.
-                    obj.player_idSpecified = (bool)(true);
+                    obj.player_idSpecified = true;
                     continue;
                 }
 
@@ -153,7 +153,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_matches_played = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_matches_playedSpecified = (bool)(true);
+                    obj.stats_matches_playedSpecified = true;
                     continue;
                 }
 
@@ -164,7 +164,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_man_of_the_match = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_man_of_the_matchSpecified = (bool)(true);
+                    obj.stats_man_of_the_matchSpecified = true;
                     continue;
                 }
 
@@ -175,7 +175,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_goals = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_goalsSpecified = (bool)(true);
+                    obj.stats_goalsSpecified = true;
                     continue;
                 }
 
@@ -189,7 +189,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                     // Numbers are read back as Int32. A negative count written by WriteInt32 takes
                     // ten bytes on the wire, because protobuf sign-extends negative int32 varints
                     // to 64 bits.
-                    obj.stats_yellow_cardsSpecified = (bool)(true);
+                    obj.stats_yellow_cardsSpecified = true;
                     continue;
                 }
 
@@ -200,7 +200,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_red_cards = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_red_cardsSpecified = (bool)(true);
+                    obj.stats_red_cardsSpecified = true;
                     continue;
                 }
 
@@ -211,7 +211,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_average_form = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_average_formSpecified = (bool)(true);
+                    obj.stats_average_formSpecified = true;
                     continue;
                 }
 
@@ -222,7 +222,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_total_career_goals = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_total_career_goalsSpecified = (bool)(true);
+                    obj.stats_total_career_goalsSpecified = true;
                     continue;
                 }
 
@@ -233,7 +233,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_total_career_matches_played = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_total_career_matches_playedSpecified = (bool)(true);
+                    obj.stats_total_career_matches_playedSpecified = true;
                     continue;
                 }
 
@@ -244,7 +244,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), reader);
                     }
                     ((obj)).stats_assists = (global::System.Int32)(reader.ReadInt32());
-                    obj.stats_assistsSpecified = (bool)(true);
+                    obj.stats_assistsSpecified = true;
                     continue;
                 }
 
@@ -284,25 +284,25 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         {
             case global::Belbenix.Communication.PlayerLoanType.PLT_BUYOUT:
                 {
-                    ProtoWriter.WriteInt32((int)(0), dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.PlayerLoanType.PLT_EXPIRE:
                 {
-                    ProtoWriter.WriteInt32((int)(1), dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.PlayerLoanType.PLT_RECALL:
                 {
-                    ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.PlayerLoanType.PLT_SCOUTING_RETURN:
                 {
-                    ProtoWriter.WriteInt32((int)(3), dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
 
@@ -413,7 +413,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.NotificationButton(), reader);
                     }
                     ((obj)).button_type = (global::System.Int32)(reader.ReadInt32());
-                    obj.button_typeSpecified = (bool)(true);
+                    obj.button_typeSpecified = true;
                     continue;
                 }
 
@@ -424,7 +424,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.NotificationButton(), reader);
                     }
                     ((obj)).text_id = (global::System.Int32)(reader.ReadInt32());
-                    obj.text_idSpecified = (bool)(true);
+                    obj.text_idSpecified = true;
                     continue;
                 }
 
@@ -579,7 +579,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ImageParameter(), reader);
                     }
                     ((obj)).template_placeholder = (global::System.Int32)(reader.ReadInt32());
-                    obj.template_placeholderSpecified = (bool)(true);
+                    obj.template_placeholderSpecified = true;
                     continue;
                 }
 
@@ -590,7 +590,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ImageParameter(), reader);
                     }
                     ((obj)).integer_value = (global::System.Int64)(reader.ReadInt64());
-                    obj.integer_valueSpecified = (bool)(true);
+                    obj.integer_valueSpecified = true;
                     continue;
                 }
 
@@ -603,7 +603,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ImageParameter(), reader);
                     }
                     ((obj)).double_value = (global::System.Double)(reader.ReadDouble());
-                    obj.double_valueSpecified = (bool)(true);
+                    obj.double_valueSpecified = true;
                     continue;
                 }
 
@@ -629,7 +629,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                     {
                         ((obj)).string_value = (global::System.String)(_realValue_);
                     }
-                    obj.string_valueSpecified = (bool)(true);
+                    obj.string_valueSpecified = true;
                     continue;
                 }
 
@@ -656,7 +656,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ((obj)).bytea_value = (global::System.Byte[])(_realValue_);
                     }
                     // The flag is set even if the resulting array stayed null.
-                    obj.bytea_valueSpecified = (bool)(true);
+                    obj.bytea_valueSpecified = true;
                     continue;
                 }
 
@@ -667,7 +667,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ImageParameter(), reader);
                     }
                     ((obj)).actual_id = (global::System.Int64)(reader.ReadInt64());
-                    obj.actual_idSpecified = (bool)(true);
+                    obj.actual_idSpecified = true;
                     continue;
                 }
 
@@ -678,7 +678,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
                         ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ImageParameter(), reader);
                     }
                     ((obj)).type_discriminator = (global::System.Int32)(reader.ReadInt32());
-                    obj.type_discriminatorSpecified = (bool)(true);
+                    obj.type_discriminatorSpecified = true;
                     continue;
                 }
 
@@ -711,13 +711,13 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         {
             case global::Belbenix.Communication.WelcomeNotification.ActionType.UnlockElementAction:
                 {
-                    ProtoWriter.WriteInt32((int)(0), dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.WelcomeNotification.ActionType.UnlockEditorAction:
                 {
-                    ProtoWriter.WriteInt32((int)(1), dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
@@ -762,31 +762,31 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
             // following this switch rather than the enum's declared values.
             case global::Belbenix.Communication.DailyLoginRewardsCurrency.DLRC_GOLD:
                 {
-                    ProtoWriter.WriteInt32((int)(1), dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.DailyLoginRewardsCurrency.DLRC_BRONZE:
                 {
-                    ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.DailyLoginRewardsCurrency.DLRC_SILVER:
                 {
-                    ProtoWriter.WriteInt32((int)(3), dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.DailyLoginRewardsCurrency.DLRC_STARCARD:
                 {
-                    ProtoWriter.WriteInt32((int)(4), dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.DailyLoginRewardsCurrency.DLRC_STARCARD_COIN:
                 {
-                    ProtoWriter.WriteInt32((int)(5), dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
 
@@ -836,49 +836,49 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
             // StartingStage 5, RegistrationEnded 6 and OpenForRegistration 7.
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.PlayStage:
                 {
-                    ProtoWriter.WriteInt32((int)(0), dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.RankingStage:
                 {
-                    ProtoWriter.WriteInt32((int)(1), dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.HangingStage:
                 {
-                    ProtoWriter.WriteInt32((int)(2), dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.FinishedStage:
                 {
-                    ProtoWriter.WriteInt32((int)(3), dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.CanceledStage:
                 {
-                    ProtoWriter.WriteInt32((int)(4), dest);
+                    ProtoWriter.WriteInt32(4, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.StartingStage:
                 {
-                    ProtoWriter.WriteInt32((int)(5), dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.RegistrationEnded:
                 {
-                    ProtoWriter.WriteInt32((int)(6), dest);
+                    ProtoWriter.WriteInt32(6, dest);
                     break;
                 }
 
             case global::Belbenix.Communication.CompetitionStatus.CompetitionStage.OpenForRegistration:
                 {
-                    ProtoWriter.WriteInt32((int)(7), dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 }
 

@@ -16,28 +16,28 @@ public sealed partial class SerializerSecondPass : TypeModel
 			switch(val1)
 			{
 				case Belbenix.Communication.CompetitionType.TYPE_INVALID:
-					ProtoWriter.WriteInt32((int)0, writer);
+					ProtoWriter.WriteInt32(0, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_FRIENDLY_GLOBAL:
-					ProtoWriter.WriteInt32((int)3, writer);
+					ProtoWriter.WriteInt32(3, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_LEAGUE_1:
-					ProtoWriter.WriteInt32((int)5, writer);
+					ProtoWriter.WriteInt32(5, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_LEAGUE_2:
-					ProtoWriter.WriteInt32((int)7, writer);
+					ProtoWriter.WriteInt32(7, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_CHAMPIONS_LEAGUE:
-					ProtoWriter.WriteInt32((int)11, writer);
+					ProtoWriter.WriteInt32(11, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_LEAGUE_1_QUALIFICATION:
-					ProtoWriter.WriteInt32((int)13, writer);
+					ProtoWriter.WriteInt32(13, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_LEAGUE_2_QUALIFICATION:
-					ProtoWriter.WriteInt32((int)15, writer);
+					ProtoWriter.WriteInt32(15, writer);
 					break;
 				case Belbenix.Communication.CompetitionType.TYPE_CUP:
-					ProtoWriter.WriteInt32((int)17, writer);
+					ProtoWriter.WriteInt32(17, writer);
 					break;
 				default:
 					ProtoWriter.ThrowEnumException(writer, val1);

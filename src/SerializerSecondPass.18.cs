@@ -4,15 +4,15 @@ sealed public partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel {
     if (obj.snTypeSpecified) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (obj.snType) {
-        case Belbenix.Communication.SocialNetworkType.Facebook: ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-        case Belbenix.Communication.SocialNetworkType.GooglePlus: ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-        case Belbenix.Communication.SocialNetworkType.Remote: ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-        case Belbenix.Communication.SocialNetworkType.GameCenter: ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-        case Belbenix.Communication.SocialNetworkType.Instagram: ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-        case Belbenix.Communication.SocialNetworkType.Twitter: ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-        case Belbenix.Communication.SocialNetworkType.Foursquare: ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-        case Belbenix.Communication.SocialNetworkType.VK: ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-        case Belbenix.Communication.SocialNetworkType.DigitalChocolate: ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Facebook: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+        case Belbenix.Communication.SocialNetworkType.GooglePlus: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Remote: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+        case Belbenix.Communication.SocialNetworkType.GameCenter: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Instagram: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Twitter: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+        case Belbenix.Communication.SocialNetworkType.Foursquare: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+        case Belbenix.Communication.SocialNetworkType.VK: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+        case Belbenix.Communication.SocialNetworkType.DigitalChocolate: ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
         default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.snType); break;
       }
     }

@@ -45,12 +45,12 @@ public sealed partial class SerializerSecondPass : TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		switch (value)
 		{
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.OK: ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_ALREADY: ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_TO_OTHER_NETWORK_OF_THE_SAME_TYPE_ALREADY: ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_BY_OTHER_PLAYER_TO_THIS_NETWORK_OF_THE_SAME_TYPE_ALREADY: ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINK_WITH_OTHER_NETWORKS_ALREADY: ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_TO_THE_VISIBLE_DEVICE: ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_ALREADY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_TO_OTHER_NETWORK_OF_THE_SAME_TYPE_ALREADY: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_BY_OTHER_PLAYER_TO_THIS_NETWORK_OF_THE_SAME_TYPE_ALREADY: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINK_WITH_OTHER_NETWORKS_ALREADY: ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case Belbenix.Communication.LinkToSocialNetworkResponse.Status.LINKED_TO_THE_VISIBLE_DEVICE: ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
 			default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value); break;
 		}
 	}

@@ -40,19 +40,19 @@ public sealed partial class SerializerSecondPass : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			code = (int)currency;
 			if (code == -1) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)-1, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
 			} else if (code == 0) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			} else if (code == 1) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			} else if (code == 2) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			} else if (code == 3) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			} else if (code == 10) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			} else if (code == 15) {
-				global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
+				global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			} else {
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, currency);
 			}

@@ -435,13 +435,13 @@ public sealed partial class SerializerSecondPass : TypeModel
             switch (tmp30)
             {
                 case global::Belbenix.Communication.MatchReportResponse.SendThanksStatus.NOT_STARTED:
-                    ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Belbenix.Communication.MatchReportResponse.SendThanksStatus.VISIBLE_BUT_NOT_SENT:
-                    ProtoWriter.WriteInt32((int)1, dest);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Belbenix.Communication.MatchReportResponse.SendThanksStatus.VISIBLE_AND_SENT:
-                    ProtoWriter.WriteInt32((int)2, dest);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, tmp30);
@@ -477,28 +477,28 @@ public sealed partial class SerializerSecondPass : TypeModel
             switch (tmp33)
             {
                 case global::Belbenix.Communication.CompetitionType.LEAGUE_COMPETITION:
-                    ProtoWriter.WriteInt32((int)0, dest);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.PLAYOFF_COMPETITION:
-                    ProtoWriter.WriteInt32((int)3, dest);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.CUP_COMPETITION:
-                    ProtoWriter.WriteInt32((int)5, dest);
+                    ProtoWriter.WriteInt32(5, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.CLUB_FRIENDLY_MATCH:
-                    ProtoWriter.WriteInt32((int)7, dest);
+                    ProtoWriter.WriteInt32(7, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.GP_COMPETITION:
-                    ProtoWriter.WriteInt32((int)11, dest);
+                    ProtoWriter.WriteInt32(11, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.FANTASY_COMPETITION:
-                    ProtoWriter.WriteInt32((int)13, dest);
+                    ProtoWriter.WriteInt32(13, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.COLLECTOR_CUP_COMPETITION:
-                    ProtoWriter.WriteInt32((int)15, dest);
+                    ProtoWriter.WriteInt32(15, dest);
                     break;
                 case global::Belbenix.Communication.CompetitionType.MISSION_MATCH:
-                    ProtoWriter.WriteInt32((int)17, dest);
+                    ProtoWriter.WriteInt32(17, dest);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(dest, tmp33);

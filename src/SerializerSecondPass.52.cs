@@ -177,19 +177,19 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         switch(value)
         {
             case global::Belbenix.Communication.TrainingIntensityLevel.Low:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case global::Belbenix.Communication.TrainingIntensityLevel.Normal:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case global::Belbenix.Communication.TrainingIntensityLevel.High:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case global::Belbenix.Communication.TrainingIntensityLevel.VeryHigh:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case global::Belbenix.Communication.TrainingIntensityLevel.Extreme:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                 break;
             default:
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -198,7 +198,7 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
     }
     private static global::Belbenix.Communication.TrainingIntensityLevel Read(global::Belbenix.Communication.TrainingIntensityLevel value, global::ProtoBuf.ProtoReader source)
     {
-        switch((int)source.ReadInt32())
+        switch(source.ReadInt32())
         {
             case 1:
                 return global::Belbenix.Communication.TrainingIntensityLevel.Low;

@@ -153,22 +153,22 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
             switch(statusValue)
             {
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.OK:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)0, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.OFFLINE_PROFILE_EXISTS:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.BAD_COMBINATION:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.BAD_LOGIN:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.NOT_LINKED_CORRECTLY:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.NOT_OFFLINE:
-                    ProtoBuf.ProtoWriter.WriteInt32((System.Int32)5, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)statusValue);
@@ -241,22 +241,22 @@ public sealed partial class SerializerSecondPass : ProtoBuf.Meta.TypeModel
         switch(obj)
         {
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.OK:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)0, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.OFFLINE_PROFILE_EXISTS:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)1, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.BAD_COMBINATION:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)2, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.BAD_LOGIN:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)3, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.NOT_LINKED_CORRECTLY:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)4, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case Belbenix.Communication.UnlinkSocialNetworkResponse.Status.NOT_OFFLINE:
-                ProtoBuf.ProtoWriter.WriteInt32((System.Int32)5, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             default:
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)obj);

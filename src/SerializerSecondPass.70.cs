@@ -12,15 +12,15 @@ public sealed partial class SerializerSecondPass : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+				case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
 			}
 		}
@@ -30,28 +30,28 @@ public sealed partial class SerializerSecondPass : TypeModel
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
-				case global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+				case global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
 			}
 		}
@@ -99,15 +99,15 @@ public sealed partial class SerializerSecondPass : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+			case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 		}
 	}
@@ -115,15 +115,15 @@ public sealed partial class SerializerSecondPass : TypeModel
 	{
 		switch (reader.ReadInt32())
 		{
-			case (int)0: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired; break;
-			case (int)1: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted; break;
-			case (int)2: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering; break;
-			case (int)3: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit; break;
-			case (int)4: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired; break;
-			case (int)5: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore; break;
-			case (int)6: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe; break;
-			case (int)7: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff; break;
-			case (int)8: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn; break;
+			case 0: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired; break;
+			case 1: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaExhausted; break;
+			case 2: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaRecovering; break;
+			case 3: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaFit; break;
+			case 4: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormTired; break;
+			case 5: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormCore; break;
+			case 6: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaLowServe; break;
+			case 7: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOff; break;
+			case 8: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_FormOn; break;
 			default: obj = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.SquadPreparationFactor_StaminaTired; break;
 		}
 		return obj;
@@ -133,28 +133,28 @@ public sealed partial class SerializerSecondPass : TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj)
 		{
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
-			case global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+			case global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
 		}
 	}
@@ -162,28 +162,28 @@ public sealed partial class SerializerSecondPass : TypeModel
 	{
 		switch (reader.ReadInt32())
 		{
-			case (int)0: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX; break;
-			case (int)1: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW; break;
-			case (int)2: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH; break;
-			case (int)3: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS; break;
-			case (int)4: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION; break;
-			case (int)5: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY; break;
-			case (int)6: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID; break;
-			case (int)7: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS; break;
-			case (int)8: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT; break;
-			case (int)9: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD; break;
-			case (int)10: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY; break;
-			case (int)11: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP; break;
-			case (int)12: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST; break;
-			case (int)13: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST; break;
-			case (int)14: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS; break;
-			case (int)15: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION; break;
-			case (int)16: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN; break;
-			case (int)17: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO; break;
-			case (int)18: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY; break;
-			case (int)19: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT; break;
-			case (int)20: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY; break;
-			case (int)21: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS; break;
+			case 0: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX; break;
+			case 1: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_LOW; break;
+			case 2: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ESTIMATE_VALUE_HIGH; break;
+			case 3: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_BROKEN_RECORDS; break;
+			case 4: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_TRIVIA_QUESTION; break;
+			case 5: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHOW_NEWS_STORY; break;
+			case 6: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_AUCTION_PLACE_BID; break;
+			case 7: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_MISSION_DETAILS; break;
+			case 8: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_ACHIEVEMENT; break;
+			case 9: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_RECORD; break;
+			case 10: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIDEO_PLAY; break;
+			case 11: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MAKE_SPECIAL_LINEUP; break;
+			case 12: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_PUT_ON_LIST; break;
+			case 13: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_MARKET_INSPECT_LIST; break;
+			case 14: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_GET_COINS; break;
+			case 15: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_CUSTOM_ACTION; break;
+			case 16: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_WEBSHOP_OPEN; break;
+			case 17: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_SHARE_VIDEO; break;
+			case 18: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_VIEW_SENTENCE_HISTORY; break;
+			case 19: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_ATTEND_CLUB_EVENT; break;
+			case 20: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_FINISH_TRAINING_EARLY; break;
+			case 21: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_INFONEWS; break;
 			default: obj = global::Belbenix.Communication.CallToActionButton.BUTTON_RELAX; break;
 		}
 		return obj;
