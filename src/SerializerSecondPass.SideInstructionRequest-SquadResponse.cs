@@ -33,7 +33,6 @@ using System.Collections.Generic;
           } else {
             instance.bonusType = global::Belbenix.Communication.MatchBonusType.FLANKATTACK;
           }
-          instance.bonusType = instance.bonusType;
           instance.bonusTypeSpecified = true;
           continue;
         }
@@ -155,7 +154,6 @@ using System.Collections.Generic;
           } else {
             instance.status = global::Belbenix.Communication.SideInstructionResponse.SideInstructionStatus.ALREADY_EXIST;
           }
-          instance.status = instance.status;
           instance.statusSpecified = true;
           continue;
         }
@@ -303,7 +301,6 @@ using System.Collections.Generic;
           } else {
             instance.intensity = global::Belbenix.Communication.SmartTrainingRequest.SmartTrainingIntensity.LOW;
           }
-          instance.intensity = instance.intensity;
           instance.intensitySpecified = true;
           continue;
         }
@@ -437,7 +434,6 @@ using System.Collections.Generic;
           } else {
             instance.status = global::Belbenix.Communication.SmartTrainingResponse.SmartTrainingStatus.SUCCESS;
           }
-          instance.status = instance.status;
           instance.statusSpecified = true;
           continue;
         }
